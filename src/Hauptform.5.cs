@@ -122,13 +122,18 @@ namespace ZALVELIN
          bLizenzOK            = hilfeZeigen.rbtnEinverstanden.Checked;
 
          // Without licence acceptance, the refusal is stored for the current user and the
-         // application exits.
+         // application exits; an acceptance is stored with the start choice.
+         RegistryKey appKey = Registry.CurrentUser.CreateSubKey(strRegKey);
          if(!bLizenzOK)
          {
-            RegistryKey appKey = Registry.CurrentUser.CreateSubKey(strRegKey);
             appKey.SetValue(strLizenzOK, false);
             appKey.SetValue("AboutZeigen",false);
             Application.Exit();
+         }
+         else
+         {
+            appKey.SetValue(strLizenzOK, true);
+            appKey.SetValue("AboutZeigen", bAboutUnterdruecken);
          }
       }
 

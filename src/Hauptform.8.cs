@@ -894,6 +894,8 @@ namespace ZALVELIN
 
         void InitTabControlNeu()
         {
+            NeuesBildSpeicherbedarf();
+            BildNeuFarbeZeigen();
         }
     }
 }

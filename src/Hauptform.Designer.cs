@@ -839,6 +839,7 @@ namespace ZALVELIN {
             this.chkBBleistegRechts.TabIndex = 4;
             this.tTHauptForm.SetToolTip(this.chkBBleistegRechts, "Bleisteg rechts");
             this.chkBBleistegRechts.UseVisualStyleBackColor = true;
+            this.chkBBleistegRechts.CheckedChanged += new System.EventHandler(this.chkBBleistegRechts_CheckedChanged);
             // 
             // chkBBleistegLinks
             // 
@@ -851,6 +852,7 @@ namespace ZALVELIN {
             this.chkBBleistegLinks.TabIndex = 3;
             this.tTHauptForm.SetToolTip(this.chkBBleistegLinks, "Bleisteg links");
             this.chkBBleistegLinks.UseVisualStyleBackColor = true;
+            this.chkBBleistegLinks.CheckedChanged += new System.EventHandler(this.chkBBleistegLinks_CheckedChanged);
             // 
             // chkBBleistegUnten
             // 
@@ -863,6 +865,7 @@ namespace ZALVELIN {
             this.chkBBleistegUnten.TabIndex = 2;
             this.tTHauptForm.SetToolTip(this.chkBBleistegUnten, "Bleisteg unten");
             this.chkBBleistegUnten.UseVisualStyleBackColor = true;
+            this.chkBBleistegUnten.CheckedChanged += new System.EventHandler(this.chkBBleistegUnten_CheckedChanged);
             // 
             // chkBBleistegOben
             // 
@@ -875,6 +878,7 @@ namespace ZALVELIN {
             this.chkBBleistegOben.TabIndex = 1;
             this.tTHauptForm.SetToolTip(this.chkBBleistegOben, "Bleisteg oben");
             this.chkBBleistegOben.UseVisualStyleBackColor = true;
+            this.chkBBleistegOben.CheckedChanged += new System.EventHandler(this.chkBBleistegOben_CheckedChanged);
             // 
             // rBtnBleistegOhne
             // 
@@ -889,6 +893,7 @@ namespace ZALVELIN {
             this.rBtnBleistegOhne.Text = "ohne";
             this.tTHauptForm.SetToolTip(this.rBtnBleistegOhne, "Element ohne Bleistege erzeugen");
             this.rBtnBleistegOhne.UseVisualStyleBackColor = false;
+            this.rBtnBleistegOhne.CheckedChanged += new System.EventHandler(this.rBtnErzeugenBleistegOhne_CheckedChanged);
             // 
             // rBtnBleistegMit
             // 
@@ -900,6 +905,7 @@ namespace ZALVELIN {
             this.rBtnBleistegMit.Text = "mit";
             this.tTHauptForm.SetToolTip(this.rBtnBleistegMit, "Element mit Bleistegen erzeugen");
             this.rBtnBleistegMit.UseVisualStyleBackColor = true;
+            this.rBtnBleistegMit.CheckedChanged += new System.EventHandler(this.rBtnErzeugenBleistegMit_CheckedChanged);
             // 
             // grpBElementgriff
             // 
