@@ -165,7 +165,7 @@ namespace ZALVELIN
 					}
 					strDomMusterName = System.IO.Path.GetFileName(Datei);
 					strDomMusterPfad = System.IO.Path.GetDirectoryName(Datei);
-					strDomMusterDatei = strDomMusterPfad + "\\" + strDomMusterName;
+					strDomMusterDatei = System.IO.Path.Combine(strDomMusterPfad, strDomMusterName);
 					if (System.IO.Path.GetExtension(strDomMusterDatei) == ".tif")
 					{
 						bmpBild.Save(strDomMusterDatei, System.Drawing.Imaging.ImageFormat.Tiff);
@@ -406,7 +406,7 @@ namespace ZALVELIN
 					}
 					strDomFarbtabellenName = System.IO.Path.GetFileName(Datei);
 					strDomFarbtabellenPfad = System.IO.Path.GetDirectoryName(Datei);
-					strDomFarbtabellenDatei = strDomFarbtabellenPfad + "\\" + strDomFarbtabellenName;
+					strDomFarbtabellenDatei = System.IO.Path.Combine(strDomFarbtabellenPfad, strDomFarbtabellenName);
 					FarbenUebernehmen();
 					System.IO.FileStream Schreibe = new System.IO.FileStream(strDomFarbtabellenDatei, System.IO.FileMode.Create);
 					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter DomFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();

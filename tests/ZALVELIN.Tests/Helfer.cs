@@ -58,6 +58,36 @@ static class Helfer
     }
 
     /// <summary>
+    /// Answers the next file dialog with this file, through Mono's dialog form.
+    /// </summary>
+    public static void WaehleDatei(string datei)
+    {
+        Antworte(d =>
+        {
+            foreach (Control c in Steuerelemente(d))
+            {
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    c.Text = datei;
+                }
+            }
+            ((Button)d.AcceptButton).PerformClick();
+        });
+    }
+
+    static System.Collections.Generic.IEnumerable<Control> Steuerelemente(Control c)
+    {
+        foreach (Control k in c.Controls)
+        {
+            yield return k;
+            foreach (Control e in Steuerelemente(k))
+            {
+                yield return e;
+            }
+        }
+    }
+
+    /// <summary>
     /// The next modal dialog that opens on this thread is handed to antwort, which closes it.
     /// </summary>
     public static void Antworte(Action<Form> antwort)
