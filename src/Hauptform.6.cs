@@ -49,6 +49,8 @@ namespace ZALVELIN
 				catch
 				{
 					System.Windows.Forms.MessageBox.Show("Musterdatei fehlerhaft");
+					LeereMusterBitMap();
+					this.Cursor = System.Windows.Forms.Cursors.Default;
 					return false;
 				}
 				// Rough memory size in KB at 3 bytes per pixel; only patterns under 3100 KB are

@@ -62,7 +62,7 @@ namespace ZALVELIN
 		private string strDomFensterName = "Domfenster";
 		private string strDomFensterPfad = "";
 		private string strDomFensterDatei = "";
-		private string strDomMusterName = "Leerfeld";
+		private string strDomMusterName;
 		private string strDomMusterPfad = "";
 		private string strDomMusterDatei = "";
 		private string strDomFarbtabellenName = "Farbtabelle.dft";

@@ -74,6 +74,7 @@ namespace ZALVELIN
 			g.Clear(Color.White);
 			g.Dispose();
 			imgMuster = bmpMuster;
+			strDomMusterName = "Leerfeld";
 			Bilddaten[36] = Bilddaten[41] = bmpMuster.Width;
 			Bilddaten[37] = Bilddaten[42] = bmpMuster.Height;
 			Bilddaten[38] = Bilddaten[39] = 1;
