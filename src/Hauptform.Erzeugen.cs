@@ -53,10 +53,7 @@ namespace ZALVELIN
 				bmpBild = LeeresBild(W, H);
 			}
 			AnsichtWechseln(1);
-			int[] Pixel = new int[W * H];
-			BitmapData bd = bmpBild.LockBits(new Rectangle(0, 0, W, H), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-			Marshal.Copy(bd.Scan0, Pixel, 0, Pixel.Length);
-			bmpBild.UnlockBits(bd);
+			int[] Pixel = PixelLesen(bmpBild);
 			prgBFortschritt.Maximum = Math.Max(Bilddaten[32], 1);
 			prgBFortschritt.Value = 0;
 			int Winkel = Bilddaten[92];
@@ -101,7 +98,8 @@ namespace ZALVELIN
 					{
 						Winkel = Bilddaten[92];
 					}
-					if (Bilddaten[16] != 0)
+					// An element wholly outside the picture touches no part of it.
+					if (Bilddaten[16] != 0 && R.Width > 0 && R.Height > 0)
 					{
 						PixelZurueckschreiben(Pixel, R);
 						picBild.Invalidate(R);
@@ -130,16 +128,13 @@ namespace ZALVELIN
 			Application.DoEvents();
 		}
 
-		/// <summary>
-		/// A picture of the given size in the background colour of tab "Neu".
-		/// </summary>
-		private Bitmap LeeresBild(int Breite, int Hoehe)
+		private int[] PixelLesen(Bitmap bmp)
 		{
-			Bitmap bmp = new Bitmap(Breite, Hoehe);
-			Graphics g = Graphics.FromImage(bmp);
-			g.Clear(Color.FromArgb(Bilddaten[48], Bilddaten[49], Bilddaten[50]));
-			g.Dispose();
-			return bmp;
+			int[] Pixel = new int[bmp.Width * bmp.Height];
+			BitmapData bd = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+			Marshal.Copy(bd.Scan0, Pixel, 0, Pixel.Length);
+			bmp.UnlockBits(bd);
+			return Pixel;
 		}
 
 		private void PixelZurueckschreiben(int[] Pixel, Rectangle R)
@@ -198,10 +193,7 @@ namespace ZALVELIN
 				g.DrawImage(imgMuster, new Rectangle(0, 0, w, h), new Rectangle(Bilddaten[107], Bilddaten[108],
 					Bilddaten[41], Bilddaten[42]), GraphicsUnit.Pixel);
 				g.Dispose();
-				Kachel = new int[w * h];
-				BitmapData bd = bmpKachel.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-				Marshal.Copy(bd.Scan0, Kachel, 0, Kachel.Length);
-				bmpKachel.UnlockBits(bd);
+				Kachel = PixelLesen(bmpKachel);
 				bmpKachel.Dispose();
 			}
 
@@ -255,8 +247,11 @@ namespace ZALVELIN
 					F[(int)MF.MusterfarbeInvertiert] = Invertiert(F[(int)MF.Musterfarbe]);
 					F[(int)MF.Hintergrundfarbe] = B;
 					F[(int)MF.HintergrundfarbeInvertiert] = Invertiert(B);
-					float s = F[Steuerfarbe].GetBrightness();
-					F[(int)MF.Modulatorfarbe] = Mischen(F[Farbe1], s, F[Farbe2], 1 - s, Bilddaten[83] != 0);
+					if (Bilddaten[82] != 0)
+					{
+						float s = F[Steuerfarbe].GetBrightness();
+						F[(int)MF.Modulatorfarbe] = Mischen(F[Farbe1], s, F[Farbe2], 1 - s, Bilddaten[83] != 0);
+					}
 					F[(int)MF.Mischer1Farbe1] = F[(int)(Bilddaten[82] != 0 ? MF.Modulatorfarbe
 						: Bilddaten[45] != 0 ? MF.Musterfarbe : MF.Leerfarbe)];
 					F[(int)MF.Mischer1Farbe2] = F[(int)(Bilddaten[74] != 0 ? MF.ZufallsfarbeInvertiert : MF.Zufallsfarbe)];

@@ -39,13 +39,21 @@ namespace ZALVELIN
 			{
 				return;
 			}
-			Bitmap bmp = new Bitmap(Bilddaten[46], Bilddaten[47]);
+			strDomFensterName = "Domfenster";
+			strDomFensterDatei = "";
+			DomfensterSetzen(LeeresBild(Bilddaten[46], Bilddaten[47]));
+		}
+
+		/// <summary>
+		/// A picture of the given size in the background colour of tab "Neu".
+		/// </summary>
+		private Bitmap LeeresBild(int Breite, int Hoehe)
+		{
+			Bitmap bmp = new Bitmap(Breite, Hoehe);
 			Graphics g = Graphics.FromImage(bmp);
 			g.Clear(Color.FromArgb(Bilddaten[48], Bilddaten[49], Bilddaten[50]));
 			g.Dispose();
-			strDomFensterName = "Domfenster";
-			strDomFensterDatei = "";
-			DomfensterSetzen(bmp);
+			return bmp;
 		}
 
 		/// <summary>

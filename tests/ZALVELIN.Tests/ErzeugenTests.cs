@@ -104,6 +104,18 @@ public class ErzeugenTests
     }
 
     [Fact]
+    public void SichtbarerLaufUeberstehtElementeAusserhalbDesBildes()
+    {
+        Hauptform f = Fenster(100, 100);
+        f.Feld<RadioButton>("rBtnElementgriffRechtsUnten").Checked = true;
+        f.Feld<CheckBox>("chkBErzeugenSichtbar").Checked = true;
+        Bitmap bild = Erzeuge(f);
+        Assert.Equal(400, f.Bilddaten()[33]);
+        Assert.Equal(Color.White.ToArgb(), bild.GetPixel(99, 99).ToArgb());
+        Assert.NotEqual(Color.White.ToArgb(), bild.GetPixel(94, 94).ToArgb());
+    }
+
+    [Fact]
     public void FarbbereichOhneHintergrundLaesstBildUnveraendert()
     {
         Hauptform f = Fenster(100, 100);
