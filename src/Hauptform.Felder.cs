@@ -59,15 +59,15 @@ namespace ZALVELIN
 		private string strLizenzOK = "LizenzOK";
 		private string strHilfeDateiPfad = Application.StartupPath;
 		private string strHilfeDateiName = "ZALVELIN.chm";
-		private string strDomFensterName = "Domfenster";
+		private string strDomFensterName;
 		private string strDomFensterPfad = "";
-		private string strDomFensterDatei = "";
+		private string strDomFensterDatei;
 		private string strDomMusterName;
 		private string strDomMusterPfad = "";
-		private string strDomMusterDatei = "";
+		private string strDomMusterDatei;
 		private string strDomFarbtabellenName = "Farbtabelle.dft";
 		private string strDomFarbtabellenPfad = "";
-		private string strDomFarbtabellenDatei = "";
+		private string strDomFarbtabellenDatei;
 		private string nZ = System.Environment.NewLine;
 
 		private IContainer components;
