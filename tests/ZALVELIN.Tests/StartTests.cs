@@ -87,4 +87,48 @@ public class StartTests
         Assert.False(f.Feld<RadioButton>("rBtnMischerMuster").Enabled);
         Assert.Equal(1, f.Bilddaten()[40]);
     }
+
+    [Fact]
+    public void AnsichtWechseltZwischenBildUndMuster()
+    {
+        Hauptform f = new Hauptform();
+        PictureBox bild = f.Feld<PictureBox>("picBild");
+        f.Klicke("mnuAnsichtMusterdatei_Click");
+        Assert.Same(f.Feld<Bitmap>("bmpMuster"), f.Feld<Bitmap>("bmpAnzeige"));
+        Assert.Equal(new Size(150, 150), bild.Size);
+        f.Rufe("tBSymbolleiste_ButtonClick", f, new ToolBarButtonClickEventArgs(f.Feld<ToolBarButton>("tBSLAnsichtWechseln")));
+        Assert.Same(f.Feld<Bitmap>("bmpBild"), f.Feld<Bitmap>("bmpAnzeige"));
+        Assert.Equal(new Size(900, 600), bild.Size);
+        Assert.True(f.Feld<MenuItem>("mnuAnsichtDomfenster").Checked);
+    }
+
+    [Fact]
+    public void HilfeMeldetDieFehlendeHilfedatei()
+    {
+        Hauptform f = new Hauptform();
+        string titel = null;
+        Helfer.Antworte(d =>
+        {
+            titel = d.Text;
+            d.DialogResult = DialogResult.OK;
+        });
+        f.Klicke("mnuHilfeHilfe_Click");
+        Assert.Equal("ZALVELIN - Hilfe", titel);
+    }
+
+    [Fact]
+    public void ReiterHaltenIhreWerteStimmig()
+    {
+        Hauptform f = new Hauptform();
+        f.Feld<CheckBox>("chkBZufallGlasbreite").Checked = true;
+        f.Feld<NumericUpDown>("nUDGlasbreiteVon").Value = 50;
+        Assert.Equal(50, f.Feld<NumericUpDown>("nUDGlasbreiteBis").Value);
+        f.Klicke("btnElementbreiteVon100plus_Click");
+        Assert.Equal(150, f.Feld<NumericUpDown>("nUDGlasbreiteVon").Value);
+        Assert.Equal(50, f.Feld<TrackBar>("trBGlasbreiteVon").Value);
+        Assert.Equal(150, f.Bilddaten()[7]);
+        f.Feld<NumericUpDown>("nUDRasterDXVon").Value = 10;
+        Assert.Equal(90, f.Feld<NumericUpDown>("nUDRasterZahlX").Value);
+        Assert.Equal("Elemente: 00000 von 10800", f.Feld<StatusBarPanel>("sBPPanelElemente").Text);
+    }
 }
