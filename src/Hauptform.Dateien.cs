@@ -49,11 +49,19 @@ namespace ZALVELIN
 				MessageBox.Show("Bilddatei fehlerhaft", "Bild laden");
 				return false;
 			}
+			DomfensterDatei(Datei);
+			DomfensterSetzen(bmp);
+			return true;
+		}
+
+		/// <summary>
+		/// The picture's file, its folder and its name.
+		/// </summary>
+		private void DomfensterDatei(string Datei)
+		{
 			strDomFensterDatei = Datei;
 			strDomFensterPfad = Path.GetDirectoryName(Datei);
 			strDomFensterName = Path.GetFileName(Datei);
-			DomfensterSetzen(bmp);
-			return true;
 		}
 
 		private void mnuDateiSpeichern_Click(object sender, EventArgs e)
@@ -126,9 +134,7 @@ namespace ZALVELIN
 				MessageBox.Show("Fehler beim Speichern des Bildes", "Bild speichern");
 				return false;
 			}
-			strDomFensterDatei = Datei;
-			strDomFensterPfad = Path.GetDirectoryName(Datei);
-			strDomFensterName = Path.GetFileName(Datei);
+			DomfensterDatei(Datei);
 			bDomfensterChanged = false;
 			HauptFormText();
 			return true;

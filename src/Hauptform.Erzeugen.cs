@@ -63,14 +63,7 @@ namespace ZALVELIN
 			int y = 0;
 			for (int zy = 0; zy < Zeilen && !bSchleifenAbbruch; zy++)
 			{
-				if (Bilddaten[29] != 0)
-				{
-					y = Zufall.Next(H);
-				}
-				else if (zy > 0)
-				{
-					y += Bilddaten[27] != 0 ? Zufall.Next(Bilddaten[18], Bilddaten[25] + 1) : Bilddaten[18];
-				}
+				y = NaechstePosition(y, zy, H, Bilddaten[29] != 0, Bilddaten[18], Bilddaten[25], Bilddaten[27] != 0, Zufall);
 				if (y >= H)
 				{
 					break;
@@ -78,14 +71,7 @@ namespace ZALVELIN
 				int x = 0;
 				for (int zx = 0; zx < Spalten && !bSchleifenAbbruch; zx++)
 				{
-					if (Bilddaten[28] != 0)
-					{
-						x = Zufall.Next(W);
-					}
-					else if (zx > 0)
-					{
-						x += Bilddaten[26] != 0 ? Zufall.Next(Bilddaten[6], Bilddaten[24] + 1) : Bilddaten[6];
-					}
+					x = NaechstePosition(x, zx, W, Bilddaten[28] != 0, Bilddaten[6], Bilddaten[24], Bilddaten[26] != 0, Zufall);
 					if (x >= W)
 					{
 						break;
@@ -115,6 +101,23 @@ namespace ZALVELIN
 			AnsichtWechseln(1);
 			StatusBarZeigen(1);
 			sBPPanelZeit.Text = "Zeit:   " + (DateTime.Now - Start).ToString(@"hh\:mm\:ss\.ff");
+		}
+
+		/// <summary>
+		/// The next row or column: a random place in the picture, or one step on from the last,
+		/// the step from von to bis at random.
+		/// </summary>
+		private int NaechstePosition(int Position, int Nr, int Groesse, bool ZufallPos, int Von, int Bis, bool ZufallSchritt, Random Zufall)
+		{
+			if (ZufallPos)
+			{
+				return Zufall.Next(Groesse);
+			}
+			if (Nr == 0)
+			{
+				return 0;
+			}
+			return Position + (ZufallSchritt ? Zufall.Next(Von, Bis + 1) : Von);
 		}
 
 		/// <summary>
