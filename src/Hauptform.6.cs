@@ -429,7 +429,7 @@ namespace ZALVELIN
 		}
 		/// <summary>
 		/// Returns the user's choice. On Yes the table is saved through the normal save dialog; No
-		/// and Cancel leave the file untouched.
+		/// and Cancel leave the file untouched, and after No the change is not asked for again.
 		/// </summary>
 		private System.Windows.Forms.DialogResult FarbAenderungSpeichern()
 		{
@@ -438,6 +438,10 @@ namespace ZALVELIN
 			if (System.Windows.Forms.DialogResult.Yes == Ergebnis)
 			{
 				FarbtabelleSpeichernUnter();
+			}
+			else if (System.Windows.Forms.DialogResult.No == Ergebnis)
+			{
+				bFarbtabelleChanged = false;
 			}
 			return Ergebnis;
 		}

@@ -142,7 +142,7 @@ namespace ZALVELIN
 
 		/// <summary>
 		/// Returns the user's choice; on Yes the picture is saved, like FarbAenderungSpeichern does
-		/// for the colour table.
+		/// for the colour table. After No the change is given up and not asked for again.
 		/// </summary>
 		private DialogResult DomfensterAenderungSpeichern()
 		{
@@ -151,6 +151,10 @@ namespace ZALVELIN
 			if (DialogResult.Yes == Ergebnis)
 			{
 				DateiSpeichern();
+			}
+			else if (DialogResult.No == Ergebnis)
+			{
+				bDomfensterChanged = false;
 			}
 			return Ergebnis;
 		}

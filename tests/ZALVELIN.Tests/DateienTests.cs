@@ -58,5 +58,7 @@ public class DateienTests
         CancelEventArgs e = new CancelEventArgs();
         f.Rufe("Hauptform_Closing", f, e);
         Assert.Equal(abgebrochen, e.Cancel);
+        // After No the closing that Beenden starts does not ask a second time.
+        Assert.Equal(abgebrochen, f.Feld<bool>("bDomfensterChanged"));
     }
 }
