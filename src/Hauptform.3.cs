@@ -948,7 +948,7 @@ namespace ZALVELIN
 			this.nUDRasterZahlX.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nUDRasterZahlX.Location = new System.Drawing.Point(129, 35);
 			this.nUDRasterZahlX.Maximum = new decimal(new int[] {
-            500,
+            10000,
             0,
             0,
             0});
@@ -974,7 +974,7 @@ namespace ZALVELIN
 			this.nUDRasterZahlY.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.nUDRasterZahlY.Location = new System.Drawing.Point(363, 35);
 			this.nUDRasterZahlY.Maximum = new decimal(new int[] {
-            500,
+            10000,
             0,
             0,
             0});

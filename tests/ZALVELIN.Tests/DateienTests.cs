@@ -35,6 +35,18 @@ public class DateienTests
     }
 
     [Fact]
+    public void EinBreitesBildBekommtJedeSpalteDesRasters()
+    {
+        string datei = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
+        using (Bitmap breit = new Bitmap(3000, 300)) breit.Save(datei);
+        Hauptform f = new Hauptform();
+        Assert.True((bool)f.Rufe("DomfensterLaden", datei));
+        Assert.Equal(600m, f.Feld<NumericUpDown>("nUDRasterZahlX").Value);
+        Assert.Equal(36000, f.Feld<int[]>("Bilddaten")[(int)Bi.PRasterGesamt]);
+        File.Delete(datei);
+    }
+
+    [Fact]
     public void EinFehlerhaftesBildLaesstDasBildStehen()
     {
         string datei = Path.GetTempFileName();
