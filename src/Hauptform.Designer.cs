@@ -379,7 +379,7 @@ namespace ZALVELIN {
             // 
             this.trBRasterZufallPosY.AutoSize = false;
             this.trBRasterZufallPosY.Location = new System.Drawing.Point(226, 190);
-            this.trBRasterZufallPosY.Maximum = 500;
+            this.trBRasterZufallPosY.Maximum = 10000;
             this.trBRasterZufallPosY.Minimum = 1;
             this.trBRasterZufallPosY.Name = "trBRasterZufallPosY";
             this.trBRasterZufallPosY.Size = new System.Drawing.Size(190, 20);
@@ -394,7 +394,7 @@ namespace ZALVELIN {
             this.nUDRasterZufallPosY.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.nUDRasterZufallPosY.Location = new System.Drawing.Point(337, 164);
             this.nUDRasterZufallPosY.Maximum = new decimal(new int[] {
-            500,
+            10000,
             0,
             0,
             0});
@@ -419,7 +419,7 @@ namespace ZALVELIN {
             // 
             this.trBRasterZufallPosX.AutoSize = false;
             this.trBRasterZufallPosX.Location = new System.Drawing.Point(14, 190);
-            this.trBRasterZufallPosX.Maximum = 500;
+            this.trBRasterZufallPosX.Maximum = 10000;
             this.trBRasterZufallPosX.Minimum = 1;
             this.trBRasterZufallPosX.Name = "trBRasterZufallPosX";
             this.trBRasterZufallPosX.Size = new System.Drawing.Size(190, 20);
@@ -434,7 +434,7 @@ namespace ZALVELIN {
             this.nUDRasterZufallPosX.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.nUDRasterZufallPosX.Location = new System.Drawing.Point(128, 163);
             this.nUDRasterZufallPosX.Maximum = new decimal(new int[] {
-            500,
+            10000,
             0,
             0,
             0});

@@ -43,6 +43,9 @@ public class DateienTests
         Assert.True((bool)f.Rufe("DomfensterLaden", datei));
         Assert.Equal(600m, f.Feld<NumericUpDown>("nUDRasterZahlX").Value);
         Assert.Equal(36000, f.Bilddaten()[(int)Bi.PRasterGesamt]);
+        f.Feld<CheckBox>("chkBRasterZufallPosX").Checked = true;
+        Assert.Equal(600m, f.Feld<NumericUpDown>("nUDRasterZufallPosX").Value);
+        Assert.Equal(600, f.Feld<TrackBar>("trBRasterZufallPosX").Value);
         File.Delete(datei);
     }
 
