@@ -651,10 +651,10 @@ namespace ZALVELIN
       private void StarteBildErzeugen()
     {
         // Unsaved window changes are offered for saving before generating, except when the new
-        // image is laid over the existing one.
+        // image is laid over the existing one. Cancel in that prompt generates nothing.
         if(this.bDomfensterChanged && !chkBErzeugenUeberlagern.Checked)
         {
-            DomfensterAenderungSpeichern();
+            if(DomfensterAenderungSpeichern() == DialogResult.Cancel) return;
         }
         BildErzeugen();
     }

@@ -330,11 +330,11 @@ namespace ZALVELIN
 				else ZeigeMusterInTabPage(0);
 				return;
 			}
-			// A total width of 0 means no pattern has been loaded, so the values are reset instead
-			// of divided.
+			// A total width of 0 means no pattern has been loaded, so the empty pattern is set
+			// instead of dividing.
 			if (Bilddaten[(int) Bi.PMusterBreiteGesamt] == 0)
 			{
-				TabPageMusterStartWerte();
+				LeereMusterBitMap();
 				return;
 			}
 			else
@@ -368,7 +368,7 @@ namespace ZALVELIN
 			}
 			if (Bilddaten[(int) Bi.PMusterHoeheGesamt] == 0)
 			{
-				TabPageMusterStartWerte();
+				LeereMusterBitMap();
 				return;
 			}
 			else

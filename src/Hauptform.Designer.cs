@@ -706,7 +706,7 @@ namespace ZALVELIN {
             // 
             // btnRasterDXBis100minus
             // 
-            this.btnRasterDXBis100minus.Location = new System.Drawing.Point(101, BilddatenZahl);
+            this.btnRasterDXBis100minus.Location = new System.Drawing.Point(101, 110);
             this.btnRasterDXBis100minus.Name = "btnRasterDXBis100minus";
             this.btnRasterDXBis100minus.Size = new System.Drawing.Size(24, 22);
             this.btnRasterDXBis100minus.TabIndex = 63;
@@ -728,7 +728,7 @@ namespace ZALVELIN {
             // 
             // btnRasterDYBis100minus
             // 
-            this.btnRasterDYBis100minus.Location = new System.Drawing.Point(331, BilddatenZahl);
+            this.btnRasterDYBis100minus.Location = new System.Drawing.Point(331, 110);
             this.btnRasterDYBis100minus.Name = "btnRasterDYBis100minus";
             this.btnRasterDYBis100minus.Size = new System.Drawing.Size(24, 22);
             this.btnRasterDYBis100minus.TabIndex = 65;

@@ -538,7 +538,7 @@ namespace ZALVELIN
             //
             // btnFGGruenBisWieRotBis
             //
-            btnFGGruenBisWieRotBis.Location = new Point(405, BilddatenZahl);
+            btnFGGruenBisWieRotBis.Location = new Point(405, 110);
             btnFGGruenBisWieRotBis.Name = "btnFGGruenBisWieRotBis";
             btnFGGruenBisWieRotBis.Size = new Size(26, 26);
             btnFGGruenBisWieRotBis.TabIndex = 37;

@@ -75,6 +75,12 @@ public class MusterTests
         Assert.Equal(Cursors.Default, f.Cursor);
         Assert.Equal("Leerfeld", f.Feld<string>("strDomMusterName"));
         File.Delete(kaputt);
+
+        // With no pattern size, as a colour table may hold, the tile spinner sets the empty pattern.
+        b[36] = 0;
+        f.Feld<NumericUpDown>("nUDtPMusterBreiteZahl").Value = 2;
+        Assert.Equal(new[] { 150, 1, 1, 0 }, new[] { b[36], b[38], b[40], b[43] });
+        Assert.Equal(1, f.Feld<NumericUpDown>("nUDtPMusterBreiteZahl").Value);
     }
 
     [Fact]

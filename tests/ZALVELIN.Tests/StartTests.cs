@@ -130,5 +130,7 @@ public class StartTests
         f.Feld<NumericUpDown>("nUDRasterDXVon").Value = 10;
         Assert.Equal(90, f.Feld<NumericUpDown>("nUDRasterZahlX").Value);
         Assert.Equal("Elemente: 00000 von 10800", f.Feld<StatusBarPanel>("sBPPanelElemente").Text);
+        // Both "=" buttons of the green row stand in that row.
+        Assert.Equal(f.Feld<Button>("btnFGGruenVonWieRotVon").Top, f.Controls.Find("btnFGGruenBisWieRotBis", true)[0].Top);
     }
 }
