@@ -177,30 +177,4 @@ namespace ZALVELIN
 		public const int MusterPosX = 107;
 		public const int MusterPosY = 108;
 	}
-
-	/// <summary>
-	/// The Bilddaten slots of the grid and the pattern under the names the tab code uses; each
-	/// member has the value of its BD constant.
-	/// </summary>
-	public enum Bi
-	{
-		PhasterBreite = BD.BildBreite,
-		PhasterHoehe = BD.BildHoehe,
-		PRasterZahlX = BD.SchrittzahlX,
-		PRasterZahlY = BD.SchrittzahlY,
-		PRasterGesamt = BD.SchrittzahlGesamt,
-		PRasterNummer = BD.Elementenzahl,
-		PRasterZufallPosX = BD.ZufallSchrittX,
-		PRasterZufallPosY = BD.ZufallSchrittY,
-		PMusterBreiteGesamt = BD.MusterDateibreite,
-		PMusterHoeheGesamt = BD.MusterDateihoehe,
-		PMusterBreiteZahl = BD.MusterzahlX,
-		PMusterHoeheZahl = BD.MusterzahlY,
-		PMusterEinheiten = BD.MusterGesamtzahl,
-		PMusterBreite = BD.MusterBitsX,
-		PMusterHoehe = BD.MusterBitsY,
-		PMusterNummer = BD.MusterNummer,
-		MusterPosX = BD.MusterPosX,
-		MusterPosY = BD.MusterPosY
-	}
 }

@@ -23,25 +23,25 @@ namespace ZALVELIN
 				try
 				{
 					imgMuster = System.Drawing.Image.FromFile(strDomMusterDatei);
-					Bilddaten[36] = imgMuster.Width;		// MusterBreite
-					Bilddaten[37] = imgMuster.Height;		// MusterHoehe
+					Bilddaten[BD.MusterDateibreite] = imgMuster.Width;		// MusterBreite
+					Bilddaten[BD.MusterDateihoehe] = imgMuster.Height;		// MusterHoehe
 					// If the file name carries no "_width_height" cell size, the whole image
 					// counts as a single cell.
 					if (!MusterBitsAusDateinamen(strDomMusterName))
 					{
-						Bilddaten[41] = Bilddaten[36];		// PAMBreite gesamt Bit
-						Bilddaten[42] = Bilddaten[37];		// PAMHoehe gesamt Bit
+						Bilddaten[BD.MusterBitsX] = Bilddaten[BD.MusterDateibreite];		// PAMBreite gesamt Bit
+						Bilddaten[BD.MusterBitsY] = Bilddaten[BD.MusterDateihoehe];		// PAMHoehe gesamt Bit
 					}
 					// Number of cells across and down. Example: an 800 x 600 image named
-					// "Glas_200_150.tif" gives 4 x 4 cells, so index 40 becomes 16.
-					Bilddaten[38] = Bilddaten[36] / Bilddaten[41];	// = PAMBreite
-					Bilddaten[39] = Bilddaten[37] / Bilddaten[42];	// = PAMHoehe
+					// "Glas_200_150.tif" gives 4 x 4 cells, so MusterGesamtzahl becomes 16.
+					Bilddaten[BD.MusterzahlX] = Bilddaten[BD.MusterDateibreite] / Bilddaten[BD.MusterBitsX];	// = PAMBreite
+					Bilddaten[BD.MusterzahlY] = Bilddaten[BD.MusterDateihoehe] / Bilddaten[BD.MusterBitsY];	// = PAMHoehe
 					// Running cell position and cell number start again at the first cell for
 					// every newly loaded pattern.
-					Bilddaten[107] = 0;						// PAMBreite fortlaufend
-					Bilddaten[108] = 0;						// PAMHoehe fortlaufend
-					Bilddaten[43] = 0;						// PAMNummer
-					Bilddaten[40] = Bilddaten[38] * Bilddaten[39]; // PAMBreite * PAMHoehe
+					Bilddaten[BD.MusterPosX] = 0;						// PAMBreite fortlaufend
+					Bilddaten[BD.MusterPosY] = 0;						// PAMHoehe fortlaufend
+					Bilddaten[BD.MusterNummer] = 0;						// PAMNummer
+					Bilddaten[BD.MusterGesamtzahl] = Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterzahlY]; // PAMBreite * PAMHoehe
 					lbltPMusterDateiname.Text = strDomMusterName;
 					TabPageMusterAktuelleWerte();
 					ZeigeMusterInTabPage(0);
@@ -56,7 +56,7 @@ namespace ZALVELIN
 				// Rough memory size in KB at 3 bytes per pixel; only patterns under 3100 KB are
 				// kept as a bitmap. Example: 1000 x 1000 gives 2929 and is accepted, 1100 x 1000
 				// gives 3222 and is rejected.
-				if (Bilddaten[36] * Bilddaten[37] * 3 / 1024 < 3100)
+				if (Bilddaten[BD.MusterDateibreite] * Bilddaten[BD.MusterDateihoehe] * 3 / 1024 < 3100)
 				{
 					bmpMuster = new System.Drawing.Bitmap(imgMuster);
 					rBtnMischerMuster.Enabled = true;
@@ -79,7 +79,7 @@ namespace ZALVELIN
 		}
 		/// <summary>
 		/// Reads the cell size from the first "_&lt;digits&gt;_&lt;digits&gt;" in the file name and
-		/// stores it in indices 41 and 42. Example: "Glas_64_32.png" gives 64 and 32. Returns true
+		/// stores it in MusterBitsX and MusterBitsY. Example: "Glas_64_32.png" gives 64 and 32. Returns true
 		/// only if at least one height digit follows the width.
 		/// </summary>
 		private bool MusterBitsAusDateinamen(string Datei)
@@ -130,8 +130,8 @@ namespace ZALVELIN
 			}
 			if (result)
 			{
-				Bilddaten[41] = System.Convert.ToInt32(MBreite);		// PAMBreite gesamt Bit
-				Bilddaten[42] = System.Convert.ToInt32(MHoehe);		// PAMHoehe gesamt Bit
+				Bilddaten[BD.MusterBitsX] = System.Convert.ToInt32(MBreite);		// PAMBreite gesamt Bit
+				Bilddaten[BD.MusterBitsY] = System.Convert.ToInt32(MHoehe);		// PAMHoehe gesamt Bit
 			}
 			return result;
 		}
@@ -456,84 +456,82 @@ namespace ZALVELIN
 			// would trigger BilddatenUebernehmen and write half-loaded control values back into
 			// the array.
 			bEreignisOK = false;
-			nUDGlasbreiteBis.Value = Bilddaten[20];						// Glasbreitebis
-			nUDGlashoeheBis.Value = Bilddaten[21];						// Glashoehebis
-			chkBZufallGlasbreite.Checked = Bilddaten[22] != 0;			// ZufallGlasbreite
-			chkBZufallGlashoehe.Checked = Bilddaten[23] != 0;			// ZufallGlashoehe
-			nUDGlasbreiteVon.Value = Bilddaten[7];						// Glasbreitevon
-			nUDGlashoeheVon.Value = Bilddaten[8];						// Glashoehevon
-			nUDRasterDXVon.Value = Bilddaten[6];						// RasterDXvon
-			nUDRasterDXBis.Value = Bilddaten[24];						// RasterDXbis
-			nUDRasterDYVon.Value = Bilddaten[18];						// RasterDYvon
-			nUDRasterDYBis.Value = Bilddaten[25];						// RasterDYbis
-			chkBZufallRasterDX.Checked = Bilddaten[26] != 0;			// ZufallRasterDX
-			chkBZufallRasterDY.Checked = Bilddaten[27] != 0;			// ZufallRasterDY
-			chkBRasterZufallPosX.Checked = Bilddaten[28] != 0;			// RasterZufallPosX
-			chkBRasterZufallPosY.Checked = Bilddaten[29] != 0;			// RasterZufallPosY
-			lbltPMusterBreite.Text = System.Convert.ToString(Bilddaten[41]); // PAMBreite
-			lbltPMusterHoehe.Text = System.Convert.ToString(Bilddaten[42]); // PAMHoehe
-			nUDtPMusterBreiteZahl.Value = Bilddaten[38];					// PAMBreiteZahl
-			nUDtPMusterHoeheZahl.Value = Bilddaten[39];					// PAMHoeheZahl
-			lbltPMusterBreiteGesamt.Text = System.Convert.ToString(Bilddaten[36]); // MusterBreite
-			lbltPMusterHoeheGesamt.Text = System.Convert.ToString(Bilddaten[37]); // MusterHoehe
+			nUDGlasbreiteBis.Value = Bilddaten[BD.ElementbreiteBis];						// Glasbreitebis
+			nUDGlashoeheBis.Value = Bilddaten[BD.ElementhoeheBis];						// Glashoehebis
+			chkBZufallGlasbreite.Checked = Bilddaten[BD.okZufallElementbreite] != 0;			// ZufallGlasbreite
+			chkBZufallGlashoehe.Checked = Bilddaten[BD.okZufallElementhoehe] != 0;			// ZufallGlashoehe
+			nUDGlasbreiteVon.Value = Bilddaten[BD.ElementbreiteVon];						// Glasbreitevon
+			nUDGlashoeheVon.Value = Bilddaten[BD.ElementhoeheVon];						// Glashoehevon
+			nUDRasterDXVon.Value = Bilddaten[BD.RasterDXVon];						// RasterDXvon
+			nUDRasterDXBis.Value = Bilddaten[BD.RasterDXBis];						// RasterDXbis
+			nUDRasterDYVon.Value = Bilddaten[BD.RasterDYVon];						// RasterDYvon
+			nUDRasterDYBis.Value = Bilddaten[BD.RasterDYBis];						// RasterDYbis
+			chkBZufallRasterDX.Checked = Bilddaten[BD.okRasterZufallDX] != 0;			// ZufallRasterDX
+			chkBZufallRasterDY.Checked = Bilddaten[BD.okRasterZufallDY] != 0;			// ZufallRasterDY
+			chkBRasterZufallPosX.Checked = Bilddaten[BD.okElementZufallPosX] != 0;			// RasterZufallPosX
+			chkBRasterZufallPosY.Checked = Bilddaten[BD.okElementZufallPosY] != 0;			// RasterZufallPosY
+			lbltPMusterBreite.Text = System.Convert.ToString(Bilddaten[BD.MusterBitsX]); // PAMBreite
+			lbltPMusterHoehe.Text = System.Convert.ToString(Bilddaten[BD.MusterBitsY]); // PAMHoehe
+			nUDtPMusterBreiteZahl.Value = Bilddaten[BD.MusterzahlX];					// PAMBreiteZahl
+			nUDtPMusterHoeheZahl.Value = Bilddaten[BD.MusterzahlY];					// PAMHoeheZahl
+			lbltPMusterBreiteGesamt.Text = System.Convert.ToString(Bilddaten[BD.MusterDateibreite]); // MusterBreite
+			lbltPMusterHoeheGesamt.Text = System.Convert.ToString(Bilddaten[BD.MusterDateihoehe]); // MusterHoehe
 			// The pattern number is stored counting from 0 and shown counting from 1.
-			nUDtPMusterNummer.Value = Bilddaten[43] + 1;					// PAMNr
-			nUDFGRotVon.Value = Bilddaten[9];						// FGRotVon
-			nUDFGRotBis.Value = Bilddaten[12];						// FGRotBis
-			nUDFGGruenVon.Value = Bilddaten[10];						// FGGruenVon
-			nUDFGGruenBis.Value = Bilddaten[13];						// FGGruenBis
-			nUDFGBlauVon.Value = Bilddaten[11];					// FGBlauVon
-			nUDFGBlauBis.Value = Bilddaten[14];						// FGBlauBis
-			chkBErzeugenSichtbar.Checked = Bilddaten[16] != 0;
-			chkBErzeugenEinzelElement.Checked = Bilddaten[51] != 0;
-			chkBErzeugenUeberlagern.Checked = Bilddaten[81] != 0;
-			chkBErzeugenDrehen.Checked = Bilddaten[91] != 0;
-			chkBErzeugenTransparenz.Checked = Bilddaten[96] != 0;
-			chkBMischerHintergrundfarbeInvertieren.Checked = Bilddaten[72] != 0; // Mischer-Reiter
-			rBtnMischerMuster.Checked = Bilddaten[45] != 0;										// Mischer-Reiter
-			rBtnMischerLeerfeld.Checked = Bilddaten[45] == 0;										// Mischer-Reiter
-			chkBMischerZufallsfarbeInvertieren.Checked = Bilddaten[74] != 0;								// Mischer-Reiter
-			trBMischerMischgradEZ.Value = Bilddaten[78];		// Mischanteil[1] vor
-			trBMischerMischgradEZH.Value = Bilddaten[80];		// Mischanteil[1] bis
-			Bilddaten[80] = 100 - Bilddaten[79];
-			Mischanteil[0] = Bilddaten[77] / 100;
-			Mischanteil[1] = Bilddaten[78] / 100;
-			Mischanteil[0] = Bilddaten[77] / 100;
-			Mischanteil[1] = Bilddaten[78] / 100;
-			dUDModulatorVordergrund.SelectedIndex = Bilddaten[85];				// Modulatorvordergrund
-			dUDModulatorHintergrund.SelectedIndex = Bilddaten[86];				// Modulatorhintergrund
-			dUDModulatorSteuerung.SelectedIndex = Bilddaten[87];				// Modulatorsteuerbild
-			chkBModulatorFarbe1Zufall.Checked = Bilddaten[88] != 0;									// Modulatorzufall0
-			chkBModulatorFarbe2Zufall.Checked = Bilddaten[89] != 0;									// Modulatorzufall1
-			chkBModulatorSteuerfarbeZufall.Checked = Bilddaten[90] != 0;								// Steuerfarbezufall
-			trBDrehenWinkelVon.Value = Bilddaten[92];			// Drehenwinkelvon
-			trBDrehenWinkelBis.Value = Bilddaten[93];			// Drehenwinkelbis
-			trBDrehenWinkelDelta.Value = Bilddaten[94];			// Drehenwinkeldelta
-			chkBDrehenWinkelZufall.Checked = Bilddaten[95] != 0;										// Drehenwinkelzufall
-			trBTransparenzGesamtTransparenz.Value = Bilddaten[97];// Gesamttransparenz
-			trBTransparenzMusterAlpha.Value = Bilddaten[98];	// Mischwertalpha
-			trBTransparenzMusterHelligkeit.Value = Bilddaten[99];	// Mischwerttransparenz
-			chkBTransparenzMusterAlphaInvertiert.Checked = Bilddaten[100] != 0;						// Alphainvertieren
-			chkBTransparenzMusterHelligkeitInvertiert.Checked = Bilddaten[101] != 0;					// Transparenzinvertieren
-			chkBTransparenzGesamtTransparenzZufall.Checked = Bilddaten[102] != 0;						// Gesamttransparenzzufall
-			chkBTransparenzMusterAlphaZufall.Checked = Bilddaten[103] != 0;							// Mischwertalphazufall
-			chkBTransparenzMusterHelligkeitZufall.Checked = Bilddaten[104] != 0;						// Mischwerttransparenzzufall
-			chkBTransparenzMusterAlphaInvertiertZufall.Checked = Bilddaten[105] != 0;					// Alphainvertierenzufall
-			chkBTransparenzMusterHelligkeitInvertiertZufall.Checked = Bilddaten[106] != 0;			// Transparenzinvertieren
-			rBtnBleistegOhne.Checked = Bilddaten[15] == 0;
-			rBtnBleistegMit.Checked = Bilddaten[15] != 0;
-			chkBBleistegLinks.Checked = Bilddaten[54] != 0;						// Bleilinks
-			chkBBleistegRechts.Checked = Bilddaten[55] != 0;					// Bleirechts
-			chkBBleistegOben.Checked = Bilddaten[56] != 0;						// Bleioben
-			chkBBleistegUnten.Checked = Bilddaten[57] != 0;						// Bleiunten
-			nUDtPNeuBildbreite.Value = Bilddaten[46];				// Bildbreite
-			nUDtPNeuBildhoehe.Value = Bilddaten[47];					// Bildhoehe
-			nUDtPNeuHFRot.Value = Bilddaten[48];						// Rot
-			nUDtPNeuHFGruen.Value = Bilddaten[49];					// Gruen
-			nUDtPNeuHFBlau.Value = Bilddaten[50];						// Blau
-			nUDErzeugenElementGriffX.Value = Bilddaten[70];			// GriffEffektiveBreite
-			nUDErzeugenElementGriffY.Value = Bilddaten[71];			// GriffEffektiveHoehe
-			ElementgriffSetzen(Bilddaten[58]);						// ElementGriff
+			nUDtPMusterNummer.Value = Bilddaten[BD.MusterNummer] + 1;					// PAMNr
+			nUDFGRotVon.Value = Bilddaten[BD.FarbbereichRotgrenzeVon];						// FGRotVon
+			nUDFGRotBis.Value = Bilddaten[BD.FarbbereichRotgrenzeBis];						// FGRotBis
+			nUDFGGruenVon.Value = Bilddaten[BD.FarbbereichGruengrenzeVon];						// FGGruenVon
+			nUDFGGruenBis.Value = Bilddaten[BD.FarbbereichGruengrenzeBis];						// FGGruenBis
+			nUDFGBlauVon.Value = Bilddaten[BD.FarbbereichBlaugrenzeVon];					// FGBlauVon
+			nUDFGBlauBis.Value = Bilddaten[BD.FarbbereichBlaugrenzeBis];						// FGBlauBis
+			chkBErzeugenSichtbar.Checked = Bilddaten[BD.okErzeugenSichtbar] != 0;
+			chkBErzeugenEinzelElement.Checked = Bilddaten[BD.okEinzelElement] != 0;
+			chkBErzeugenUeberlagern.Checked = Bilddaten[BD.okErzeugenUeberlagern] != 0;
+			chkBErzeugenDrehen.Checked = Bilddaten[BD.okErzeugenDrehen] != 0;
+			chkBErzeugenTransparenz.Checked = Bilddaten[BD.okErzeugenTransparenz] != 0;
+			chkBMischerHintergrundfarbeInvertieren.Checked = Bilddaten[BD.okHintergrundfarbeInvertieren] != 0; // Mischer-Reiter
+			rBtnMischerMuster.Checked = Bilddaten[BD.okMusterVerwenden] != 0;										// Mischer-Reiter
+			rBtnMischerLeerfeld.Checked = Bilddaten[BD.okMusterVerwenden] == 0;										// Mischer-Reiter
+			chkBMischerZufallsfarbeInvertieren.Checked = Bilddaten[BD.okZufallsfarbeInvertieren] != 0;								// Mischer-Reiter
+			trBMischerMischgradEZ.Value = Bilddaten[BD.MischanteilZufallsfarbe];		// Mischanteil[1] vor
+			trBMischerMischgradEZH.Value = Bilddaten[BD.MischanteilMischerEZ];		// Mischanteil[1] bis
+			Bilddaten[BD.MischanteilMischerEZ] = 100 - Bilddaten[BD.MischanteilHintergrund];
+			Mischanteil[(int)MA.MischanteilElementfarbe] = Bilddaten[BD.MischanteilElement] / 100;
+			Mischanteil[(int)MA.MischanteilZufallsfarbe] = Bilddaten[BD.MischanteilZufallsfarbe] / 100;
+			dUDModulatorVordergrund.SelectedIndex = Bilddaten[BD.ModulatorFarbe1];				// Modulatorvordergrund
+			dUDModulatorHintergrund.SelectedIndex = Bilddaten[BD.ModulatorFarbe2];				// Modulatorhintergrund
+			dUDModulatorSteuerung.SelectedIndex = Bilddaten[BD.ModulatorSteuerfarbe];				// Modulatorsteuerbild
+			chkBModulatorFarbe1Zufall.Checked = Bilddaten[BD.okModulatorVordergrundZufall] != 0;									// Modulatorzufall0
+			chkBModulatorFarbe2Zufall.Checked = Bilddaten[BD.okModulatorHintergrundZufall] != 0;									// Modulatorzufall1
+			chkBModulatorSteuerfarbeZufall.Checked = Bilddaten[BD.okModulatorSteuerfarbeZufall] != 0;								// Steuerfarbezufall
+			trBDrehenWinkelVon.Value = Bilddaten[BD.DrehenWinkelVon];			// Drehenwinkelvon
+			trBDrehenWinkelBis.Value = Bilddaten[BD.DrehenWinkelBis];			// Drehenwinkelbis
+			trBDrehenWinkelDelta.Value = Bilddaten[BD.DrehenWinkelDelta];			// Drehenwinkeldelta
+			chkBDrehenWinkelZufall.Checked = Bilddaten[BD.okDrehenWinkelZufall] != 0;										// Drehenwinkelzufall
+			trBTransparenzGesamtTransparenz.Value = Bilddaten[BD.TransparenzGesamt];// Gesamttransparenz
+			trBTransparenzMusterAlpha.Value = Bilddaten[BD.TransparenzMusterAlpha];	// Mischwertalpha
+			trBTransparenzMusterHelligkeit.Value = Bilddaten[BD.TransparenzMusterHelligkeit];	// Mischwerttransparenz
+			chkBTransparenzMusterAlphaInvertiert.Checked = Bilddaten[BD.okTransparenzMusterAlphaInvertieren] != 0;						// Alphainvertieren
+			chkBTransparenzMusterHelligkeitInvertiert.Checked = Bilddaten[BD.okTransparenzMusterHelligkeitInvertieren] != 0;					// Transparenzinvertieren
+			chkBTransparenzGesamtTransparenzZufall.Checked = Bilddaten[BD.okTransparenzGesamtZufall] != 0;						// Gesamttransparenzzufall
+			chkBTransparenzMusterAlphaZufall.Checked = Bilddaten[BD.okTransparenzMusterAlphaZufall] != 0;							// Mischwertalphazufall
+			chkBTransparenzMusterHelligkeitZufall.Checked = Bilddaten[BD.okTransparenzMusterHelligkeitZufall] != 0;						// Mischwerttransparenzzufall
+			chkBTransparenzMusterAlphaInvertiertZufall.Checked = Bilddaten[BD.okTransparenzMusterAlphaInvertierenZufall] != 0;					// Alphainvertierenzufall
+			chkBTransparenzMusterHelligkeitInvertiertZufall.Checked = Bilddaten[BD.okTransparenzMusterHelligkeitInvertierenZufall] != 0;			// Transparenzinvertieren
+			rBtnBleistegOhne.Checked = Bilddaten[BD.okBleistegSetzen] == 0;
+			rBtnBleistegMit.Checked = Bilddaten[BD.okBleistegSetzen] != 0;
+			chkBBleistegLinks.Checked = Bilddaten[BD.okBleistegLinks] != 0;						// Bleilinks
+			chkBBleistegRechts.Checked = Bilddaten[BD.okBleistegRechts] != 0;					// Bleirechts
+			chkBBleistegOben.Checked = Bilddaten[BD.okBleistegOben] != 0;						// Bleioben
+			chkBBleistegUnten.Checked = Bilddaten[BD.okBleistegUnten] != 0;						// Bleiunten
+			nUDtPNeuBildbreite.Value = Bilddaten[BD.NeuesBildBreite];				// Bildbreite
+			nUDtPNeuBildhoehe.Value = Bilddaten[BD.NeuesBildHoehe];					// Bildhoehe
+			nUDtPNeuHFRot.Value = Bilddaten[BD.NeuesBildRot];						// Rot
+			nUDtPNeuHFGruen.Value = Bilddaten[BD.NeuesBildGruen];					// Gruen
+			nUDtPNeuHFBlau.Value = Bilddaten[BD.NeuesBildBlau];						// Blau
+			nUDErzeugenElementGriffX.Value = Bilddaten[BD.ElementgriffXnUD];			// GriffEffektiveBreite
+			nUDErzeugenElementGriffY.Value = Bilddaten[BD.ElementgriffYnUD];			// GriffEffektiveHoehe
+			ElementgriffSetzen(Bilddaten[BD.ElementgriffModus]);						// ElementGriff
 			InitTabControl();
 			// Handlers are switched back on only after every control holds its loaded value.
 			bEreignisOK = true;
@@ -545,78 +543,78 @@ namespace ZALVELIN
 		/// </summary>
 		private void BilddatenUebernehmen()
 		{
-			Bilddaten[7] = (int)nUDGlasbreiteVon.Value;						// Glasbreitevon
-			Bilddaten[20] = (int)nUDGlasbreiteBis.Value;						// Glasbreitebis
-			Bilddaten[8] = (int)nUDGlashoeheVon.Value;						// Glashoehevon
-			Bilddaten[21] = (int)nUDGlashoeheBis.Value;						// Glashoehebis
-			Bilddaten[22] = chkBZufallGlasbreite.Checked ? 1 : 0;										// ZufallGlasbreite
-			Bilddaten[23] = chkBZufallGlashoehe.Checked ? 1 : 0;										// ZufallGlashoehe
-			Bilddaten[6] = (int)nUDRasterDXVon.Value;						// RasterDXvon
-			Bilddaten[24] = (int)nUDRasterDXBis.Value;						// RasterDXbis
-			Bilddaten[18] = (int)nUDRasterDYVon.Value;						// RasterDYvon
-			Bilddaten[25] = (int)nUDRasterDYBis.Value;						// RasterDYbis
-			Bilddaten[26] = chkBZufallRasterDX.Checked ? 1 : 0;										// ZufallRasterDX
-			Bilddaten[27] = chkBZufallRasterDY.Checked ? 1 : 0;										// ZufallRasterDY
-			Bilddaten[28] = chkBRasterZufallPosX.Checked ? 1 : 0;										// RasterZufallPosX
-			Bilddaten[29] = chkBRasterZufallPosY.Checked ? 1 : 0;										// RasterZufallPosY
-			Bilddaten[38] = (int)nUDtPMusterBreiteZahl.Value;					// PAMBreite
-			Bilddaten[39] = (int)nUDtPMusterHoeheZahl.Value;					// PAMHoehe
+			Bilddaten[BD.ElementbreiteVon] = (int)nUDGlasbreiteVon.Value;						// Glasbreitevon
+			Bilddaten[BD.ElementbreiteBis] = (int)nUDGlasbreiteBis.Value;						// Glasbreitebis
+			Bilddaten[BD.ElementhoeheVon] = (int)nUDGlashoeheVon.Value;						// Glashoehevon
+			Bilddaten[BD.ElementhoeheBis] = (int)nUDGlashoeheBis.Value;						// Glashoehebis
+			Bilddaten[BD.okZufallElementbreite] = chkBZufallGlasbreite.Checked ? 1 : 0;										// ZufallGlasbreite
+			Bilddaten[BD.okZufallElementhoehe] = chkBZufallGlashoehe.Checked ? 1 : 0;										// ZufallGlashoehe
+			Bilddaten[BD.RasterDXVon] = (int)nUDRasterDXVon.Value;						// RasterDXvon
+			Bilddaten[BD.RasterDXBis] = (int)nUDRasterDXBis.Value;						// RasterDXbis
+			Bilddaten[BD.RasterDYVon] = (int)nUDRasterDYVon.Value;						// RasterDYvon
+			Bilddaten[BD.RasterDYBis] = (int)nUDRasterDYBis.Value;						// RasterDYbis
+			Bilddaten[BD.okRasterZufallDX] = chkBZufallRasterDX.Checked ? 1 : 0;										// ZufallRasterDX
+			Bilddaten[BD.okRasterZufallDY] = chkBZufallRasterDY.Checked ? 1 : 0;										// ZufallRasterDY
+			Bilddaten[BD.okElementZufallPosX] = chkBRasterZufallPosX.Checked ? 1 : 0;										// RasterZufallPosX
+			Bilddaten[BD.okElementZufallPosY] = chkBRasterZufallPosY.Checked ? 1 : 0;										// RasterZufallPosY
+			Bilddaten[BD.MusterzahlX] = (int)nUDtPMusterBreiteZahl.Value;					// PAMBreite
+			Bilddaten[BD.MusterzahlY] = (int)nUDtPMusterHoeheZahl.Value;					// PAMHoehe
 			// Converts the 1-based number shown on screen back to the 0-based stored index.
-			Bilddaten[43] = (int)nUDtPMusterNummer.Value - 1;						// PAMNr
-			Bilddaten[45] = rBtnMischerMuster.Checked ? 1 : 0;									// LeerOderMuster
-			Bilddaten[9] = (int)nUDFGRotVon.Value;						// FGRotVon
-			Bilddaten[12] = (int)nUDFGRotBis.Value;						// FGRotBis
-			Bilddaten[10] = (int)nUDFGGruenVon.Value;					// FGGruenVon
-			Bilddaten[13] = (int)nUDFGGruenBis.Value;						// FGGruenBis
-			Bilddaten[11] = (int)nUDFGBlauVon.Value;					// FGBlauVon
-			Bilddaten[14] = (int)nUDFGBlauBis.Value;						// FGBlauBis
-			Bilddaten[16] = chkBErzeugenSichtbar.Checked ? 1 : 0;
-			Bilddaten[51] = chkBErzeugenEinzelElement.Checked ? 1 : 0;
-			Bilddaten[70] = (int)nUDErzeugenElementGriffX.Value;				// GriffEffektiveBreite
-			Bilddaten[71] = (int)nUDErzeugenElementGriffY.Value;				// GriffEffektiveHoehe
-			Bilddaten[58] = ElementgriffChecked();												// ElementGriff
-			Bilddaten[81] = chkBErzeugenUeberlagern.Checked ? 1 : 0;
-			Bilddaten[91] = chkBErzeugenDrehen.Checked ? 1 : 0;
-			Bilddaten[96] = chkBErzeugenTransparenz.Checked ? 1 : 0;
-			Bilddaten[72] = chkBMischerHintergrundfarbeInvertieren.Checked ? 1 : 0;						// Mischer-Reiter
-			Bilddaten[45] = rBtnMischerMuster.Checked ? 1 : 0;													// Mischer-Reiter
-			Bilddaten[45] = rBtnMischerLeerfeld.Checked ? 0 : 1;													// Mischer-Reiter
-			Bilddaten[74] = chkBMischerZufallsfarbeInvertieren.Checked ? 1 : 0;												// Mischer-Reiter
-			Bilddaten[78] = trBMischerMischgradEZ.Value;						// Mischanteil[1] vor
+			Bilddaten[BD.MusterNummer] = (int)nUDtPMusterNummer.Value - 1;						// PAMNr
+			Bilddaten[BD.okMusterVerwenden] = rBtnMischerMuster.Checked ? 1 : 0;									// LeerOderMuster
+			Bilddaten[BD.FarbbereichRotgrenzeVon] = (int)nUDFGRotVon.Value;						// FGRotVon
+			Bilddaten[BD.FarbbereichRotgrenzeBis] = (int)nUDFGRotBis.Value;						// FGRotBis
+			Bilddaten[BD.FarbbereichGruengrenzeVon] = (int)nUDFGGruenVon.Value;					// FGGruenVon
+			Bilddaten[BD.FarbbereichGruengrenzeBis] = (int)nUDFGGruenBis.Value;						// FGGruenBis
+			Bilddaten[BD.FarbbereichBlaugrenzeVon] = (int)nUDFGBlauVon.Value;					// FGBlauVon
+			Bilddaten[BD.FarbbereichBlaugrenzeBis] = (int)nUDFGBlauBis.Value;						// FGBlauBis
+			Bilddaten[BD.okErzeugenSichtbar] = chkBErzeugenSichtbar.Checked ? 1 : 0;
+			Bilddaten[BD.okEinzelElement] = chkBErzeugenEinzelElement.Checked ? 1 : 0;
+			Bilddaten[BD.ElementgriffXnUD] = (int)nUDErzeugenElementGriffX.Value;				// GriffEffektiveBreite
+			Bilddaten[BD.ElementgriffYnUD] = (int)nUDErzeugenElementGriffY.Value;				// GriffEffektiveHoehe
+			Bilddaten[BD.ElementgriffModus] = ElementgriffChecked();												// ElementGriff
+			Bilddaten[BD.okErzeugenUeberlagern] = chkBErzeugenUeberlagern.Checked ? 1 : 0;
+			Bilddaten[BD.okErzeugenDrehen] = chkBErzeugenDrehen.Checked ? 1 : 0;
+			Bilddaten[BD.okErzeugenTransparenz] = chkBErzeugenTransparenz.Checked ? 1 : 0;
+			Bilddaten[BD.okHintergrundfarbeInvertieren] = chkBMischerHintergrundfarbeInvertieren.Checked ? 1 : 0;						// Mischer-Reiter
+			Bilddaten[BD.okMusterVerwenden] = rBtnMischerMuster.Checked ? 1 : 0;													// Mischer-Reiter
+			Bilddaten[BD.okMusterVerwenden] = rBtnMischerLeerfeld.Checked ? 0 : 1;													// Mischer-Reiter
+			Bilddaten[BD.okZufallsfarbeInvertieren] = chkBMischerZufallsfarbeInvertieren.Checked ? 1 : 0;												// Mischer-Reiter
+			Bilddaten[BD.MischanteilZufallsfarbe] = trBMischerMischgradEZ.Value;						// Mischanteil[1] vor
 			// The two mixing shares always add up to 100. Example: slider at 30 gives 30 and 70.
-			Bilddaten[77] = 100 - Bilddaten[78];										// Mischanteil[0] vor
-			Bilddaten[80] = trBMischerMischgradEZH.Value;						// Mischanteil[1] bis
-			Bilddaten[79] = 100 - Bilddaten[80];										// Mischanteil[0] bis
-			Bilddaten[85] = dUDModulatorVordergrund.SelectedIndex;									// Modulatorvordergrund
-			Bilddaten[86] = dUDModulatorHintergrund.SelectedIndex;									// Modulatorhintergrund
-			Bilddaten[87] = dUDModulatorSteuerung.SelectedIndex;									// Modulatorsteuerbild
-			Bilddaten[88] = chkBModulatorFarbe1Zufall.Checked ? 1 : 0;														// Modulatorzufall0
-			Bilddaten[89] = chkBModulatorFarbe2Zufall.Checked ? 1 : 0;														// Modulatorzufall1
-			Bilddaten[90] = chkBModulatorSteuerfarbeZufall.Checked ? 1 : 0;														// Steuerfarbezufall
-			Bilddaten[92] = trBDrehenWinkelVon.Value;						// Drehenwinkelvon
-			Bilddaten[93] = trBDrehenWinkelBis.Value;						// Drehenwinkelbis
-			Bilddaten[94] = trBDrehenWinkelDelta.Value;						// Drehenwinkeldelta
-			Bilddaten[95] = chkBDrehenWinkelZufall.Checked ? 1 : 0;														// Drehenwinkelzufall
-			Bilddaten[97] = trBTransparenzGesamtTransparenz.Value;				// Gesamttransparenz
-			Bilddaten[98] = trBTransparenzMusterAlpha.Value;					// Mischwertalpha
-			Bilddaten[99] = trBTransparenzMusterHelligkeit.Value;				// Mischwerttransparenz
-			Bilddaten[100] = chkBTransparenzMusterAlphaInvertiert.Checked ? 1 : 0;										// Alphainvertieren
-			Bilddaten[101] = chkBTransparenzMusterHelligkeitInvertiert.Checked ? 1 : 0;										// Transparenzinvertieren
-			Bilddaten[102] = chkBTransparenzGesamtTransparenzZufall.Checked ? 1 : 0;											// Gesamttransparenzzufall
-			Bilddaten[103] = chkBTransparenzMusterAlphaZufall.Checked ? 1 : 0;											// Mischwertalphazufall
-			Bilddaten[104] = chkBTransparenzMusterHelligkeitZufall.Checked ? 1 : 0;											// Mischwerttransparenzzufall
-			Bilddaten[105] = chkBTransparenzMusterAlphaInvertiertZufall.Checked ? 1 : 0;										// Alphainvertierenzufall
-			Bilddaten[106] = chkBTransparenzMusterHelligkeitInvertiertZufall.Checked ? 1 : 0;										// Transparenzinvertieren
-			Bilddaten[15] = rBtnBleistegOhne.Checked ? 0 : 1;
-			Bilddaten[54] = chkBBleistegLinks.Checked ? 1 : 0;													// Bleilinks
-			Bilddaten[55] = chkBBleistegRechts.Checked ? 1 : 0;													// Bleirechts
-			Bilddaten[56] = chkBBleistegOben.Checked ? 1 : 0;														// Bleioben
-			Bilddaten[57] = chkBBleistegUnten.Checked ? 1 : 0;													// Bleiunten
-			Bilddaten[46] = (int)nUDtPNeuBildbreite.Value;						// Reiter Neue_Datei
-			Bilddaten[47] = (int)nUDtPNeuBildhoehe.Value;						// Reiter Neue_Datei
-			Bilddaten[48] = (int)nUDtPNeuHFRot.Value;							// Reiter Neue_Datei
-			Bilddaten[49] = (int)nUDtPNeuHFGruen.Value;						// Reiter Neue_Datei
-			Bilddaten[50] = (int)nUDtPNeuHFBlau.Value;							// Reiter Neue_Datei
+			Bilddaten[BD.MischanteilElement] = 100 - Bilddaten[BD.MischanteilZufallsfarbe];										// Mischanteil[0] vor
+			Bilddaten[BD.MischanteilMischerEZ] = trBMischerMischgradEZH.Value;						// Mischanteil[1] bis
+			Bilddaten[BD.MischanteilHintergrund] = 100 - Bilddaten[BD.MischanteilMischerEZ];										// Mischanteil[0] bis
+			Bilddaten[BD.ModulatorFarbe1] = dUDModulatorVordergrund.SelectedIndex;									// Modulatorvordergrund
+			Bilddaten[BD.ModulatorFarbe2] = dUDModulatorHintergrund.SelectedIndex;									// Modulatorhintergrund
+			Bilddaten[BD.ModulatorSteuerfarbe] = dUDModulatorSteuerung.SelectedIndex;									// Modulatorsteuerbild
+			Bilddaten[BD.okModulatorVordergrundZufall] = chkBModulatorFarbe1Zufall.Checked ? 1 : 0;														// Modulatorzufall0
+			Bilddaten[BD.okModulatorHintergrundZufall] = chkBModulatorFarbe2Zufall.Checked ? 1 : 0;														// Modulatorzufall1
+			Bilddaten[BD.okModulatorSteuerfarbeZufall] = chkBModulatorSteuerfarbeZufall.Checked ? 1 : 0;														// Steuerfarbezufall
+			Bilddaten[BD.DrehenWinkelVon] = trBDrehenWinkelVon.Value;						// Drehenwinkelvon
+			Bilddaten[BD.DrehenWinkelBis] = trBDrehenWinkelBis.Value;						// Drehenwinkelbis
+			Bilddaten[BD.DrehenWinkelDelta] = trBDrehenWinkelDelta.Value;						// Drehenwinkeldelta
+			Bilddaten[BD.okDrehenWinkelZufall] = chkBDrehenWinkelZufall.Checked ? 1 : 0;														// Drehenwinkelzufall
+			Bilddaten[BD.TransparenzGesamt] = trBTransparenzGesamtTransparenz.Value;				// Gesamttransparenz
+			Bilddaten[BD.TransparenzMusterAlpha] = trBTransparenzMusterAlpha.Value;					// Mischwertalpha
+			Bilddaten[BD.TransparenzMusterHelligkeit] = trBTransparenzMusterHelligkeit.Value;				// Mischwerttransparenz
+			Bilddaten[BD.okTransparenzMusterAlphaInvertieren] = chkBTransparenzMusterAlphaInvertiert.Checked ? 1 : 0;										// Alphainvertieren
+			Bilddaten[BD.okTransparenzMusterHelligkeitInvertieren] = chkBTransparenzMusterHelligkeitInvertiert.Checked ? 1 : 0;										// Transparenzinvertieren
+			Bilddaten[BD.okTransparenzGesamtZufall] = chkBTransparenzGesamtTransparenzZufall.Checked ? 1 : 0;											// Gesamttransparenzzufall
+			Bilddaten[BD.okTransparenzMusterAlphaZufall] = chkBTransparenzMusterAlphaZufall.Checked ? 1 : 0;											// Mischwertalphazufall
+			Bilddaten[BD.okTransparenzMusterHelligkeitZufall] = chkBTransparenzMusterHelligkeitZufall.Checked ? 1 : 0;											// Mischwerttransparenzzufall
+			Bilddaten[BD.okTransparenzMusterAlphaInvertierenZufall] = chkBTransparenzMusterAlphaInvertiertZufall.Checked ? 1 : 0;										// Alphainvertierenzufall
+			Bilddaten[BD.okTransparenzMusterHelligkeitInvertierenZufall] = chkBTransparenzMusterHelligkeitInvertiertZufall.Checked ? 1 : 0;										// Transparenzinvertieren
+			Bilddaten[BD.okBleistegSetzen] = rBtnBleistegOhne.Checked ? 0 : 1;
+			Bilddaten[BD.okBleistegLinks] = chkBBleistegLinks.Checked ? 1 : 0;													// Bleilinks
+			Bilddaten[BD.okBleistegRechts] = chkBBleistegRechts.Checked ? 1 : 0;													// Bleirechts
+			Bilddaten[BD.okBleistegOben] = chkBBleistegOben.Checked ? 1 : 0;														// Bleioben
+			Bilddaten[BD.okBleistegUnten] = chkBBleistegUnten.Checked ? 1 : 0;													// Bleiunten
+			Bilddaten[BD.NeuesBildBreite] = (int)nUDtPNeuBildbreite.Value;						// Reiter Neue_Datei
+			Bilddaten[BD.NeuesBildHoehe] = (int)nUDtPNeuBildhoehe.Value;						// Reiter Neue_Datei
+			Bilddaten[BD.NeuesBildRot] = (int)nUDtPNeuHFRot.Value;							// Reiter Neue_Datei
+			Bilddaten[BD.NeuesBildGruen] = (int)nUDtPNeuHFGruen.Value;						// Reiter Neue_Datei
+			Bilddaten[BD.NeuesBildBlau] = (int)nUDtPNeuHFBlau.Value;							// Reiter Neue_Datei
 			BilddatenUeberpruefen();
 		}
 		/// <summary>
@@ -626,154 +624,154 @@ namespace ZALVELIN
 		/// </summary>
 		private void BilddatenUeberpruefen()
 		{
-			if (Bilddaten[7] < 5)
+			if (Bilddaten[BD.ElementbreiteVon] < 5)
 			{														// Glasbreitevon
-				Bilddaten[7] = 5;
+				Bilddaten[BD.ElementbreiteVon] = 5;
 			}
-			if (Bilddaten[7] > (int)nUDGlasbreiteVon.Maximum)
+			if (Bilddaten[BD.ElementbreiteVon] > (int)nUDGlasbreiteVon.Maximum)
 			{
-				Bilddaten[7] = (int)nUDGlasbreiteVon.Maximum;
+				Bilddaten[BD.ElementbreiteVon] = (int)nUDGlasbreiteVon.Maximum;
 			}
-			if (Bilddaten[20] < Bilddaten[7])
+			if (Bilddaten[BD.ElementbreiteBis] < Bilddaten[BD.ElementbreiteVon])
 			{														// Glasbreitebis
-				Bilddaten[20] = Bilddaten[7];
+				Bilddaten[BD.ElementbreiteBis] = Bilddaten[BD.ElementbreiteVon];
 			}
-			if (Bilddaten[8] < 5)
+			if (Bilddaten[BD.ElementhoeheVon] < 5)
 			{														// Glashoehevon
-				Bilddaten[8] = 5;
+				Bilddaten[BD.ElementhoeheVon] = 5;
 			}
-			if (Bilddaten[8] > (int)nUDGlashoeheVon.Maximum)
+			if (Bilddaten[BD.ElementhoeheVon] > (int)nUDGlashoeheVon.Maximum)
 			{
-				Bilddaten[8] = (int)nUDGlashoeheVon.Maximum;
+				Bilddaten[BD.ElementhoeheVon] = (int)nUDGlashoeheVon.Maximum;
 			}
-			if (Bilddaten[21] < Bilddaten[8])
+			if (Bilddaten[BD.ElementhoeheBis] < Bilddaten[BD.ElementhoeheVon])
 			{														// Glashoehebis
-				Bilddaten[21] = Bilddaten[8];
+				Bilddaten[BD.ElementhoeheBis] = Bilddaten[BD.ElementhoeheVon];
 			}
-			if (Bilddaten[6] < 5)
+			if (Bilddaten[BD.RasterDXVon] < 5)
 			{														// RasterDXvon
-				Bilddaten[6] = 5;
+				Bilddaten[BD.RasterDXVon] = 5;
 			}
-			if (Bilddaten[6] > (int)nUDRasterDXVon.Maximum)
+			if (Bilddaten[BD.RasterDXVon] > (int)nUDRasterDXVon.Maximum)
 			{
-				Bilddaten[6] = (int)nUDRasterDXVon.Maximum;
+				Bilddaten[BD.RasterDXVon] = (int)nUDRasterDXVon.Maximum;
 			}
-			if (Bilddaten[24] < Bilddaten[6])
+			if (Bilddaten[BD.RasterDXBis] < Bilddaten[BD.RasterDXVon])
 			{														// RasterDXbis
-				Bilddaten[24] = Bilddaten[6];
+				Bilddaten[BD.RasterDXBis] = Bilddaten[BD.RasterDXVon];
 			}
-			if (Bilddaten[18] < 5)
+			if (Bilddaten[BD.RasterDYVon] < 5)
 			{														// RasterDYvon
-				Bilddaten[18] = 5;
+				Bilddaten[BD.RasterDYVon] = 5;
 			}
-			if (Bilddaten[18] > (int)nUDRasterDYVon.Maximum)
+			if (Bilddaten[BD.RasterDYVon] > (int)nUDRasterDYVon.Maximum)
 			{
-				Bilddaten[18] = (int)nUDRasterDYVon.Maximum;
+				Bilddaten[BD.RasterDYVon] = (int)nUDRasterDYVon.Maximum;
 			}
-			if (Bilddaten[25] < Bilddaten[18])
+			if (Bilddaten[BD.RasterDYBis] < Bilddaten[BD.RasterDYVon])
 			{														// RasterDYbis
-				Bilddaten[25] = Bilddaten[18];
+				Bilddaten[BD.RasterDYBis] = Bilddaten[BD.RasterDYVon];
 			}
-			if (Bilddaten[38] < (int)nUDtPMusterBreiteZahl.Minimum)
+			if (Bilddaten[BD.MusterzahlX] < (int)nUDtPMusterBreiteZahl.Minimum)
 			{										// PAMBreite
-				Bilddaten[38] = (int)nUDtPMusterBreiteZahl.Minimum;
+				Bilddaten[BD.MusterzahlX] = (int)nUDtPMusterBreiteZahl.Minimum;
 			}
-			if (Bilddaten[38] > (int)nUDtPMusterBreiteZahl.Maximum)
+			if (Bilddaten[BD.MusterzahlX] > (int)nUDtPMusterBreiteZahl.Maximum)
 			{
-				Bilddaten[38] = (int)nUDtPMusterBreiteZahl.Maximum;
+				Bilddaten[BD.MusterzahlX] = (int)nUDtPMusterBreiteZahl.Maximum;
 			}
-			if (Bilddaten[39] < (int)nUDtPMusterHoeheZahl.Minimum)
+			if (Bilddaten[BD.MusterzahlY] < (int)nUDtPMusterHoeheZahl.Minimum)
 			{										// PAMHoehe
-				Bilddaten[39] = (int)nUDtPMusterHoeheZahl.Minimum;
+				Bilddaten[BD.MusterzahlY] = (int)nUDtPMusterHoeheZahl.Minimum;
 			}
-			if (Bilddaten[39] > (int)nUDtPMusterHoeheZahl.Maximum)
+			if (Bilddaten[BD.MusterzahlY] > (int)nUDtPMusterHoeheZahl.Maximum)
 			{
-				Bilddaten[39] = (int)nUDtPMusterHoeheZahl.Maximum;
+				Bilddaten[BD.MusterzahlY] = (int)nUDtPMusterHoeheZahl.Maximum;
 			}
-			if (Bilddaten[43] < 0)
+			if (Bilddaten[BD.MusterNummer] < 0)
 			{														// PAMNr
-				Bilddaten[43] = 0;
+				Bilddaten[BD.MusterNummer] = 0;
 			}
 			// Keeps the 0-based number below the control's 1-based maximum.
-			if (Bilddaten[43] >= (int)nUDtPMusterNummer.Maximum)
+			if (Bilddaten[BD.MusterNummer] >= (int)nUDtPMusterNummer.Maximum)
 			{
-				Bilddaten[43] = (int)nUDtPMusterNummer.Maximum - 1;
+				Bilddaten[BD.MusterNummer] = (int)nUDtPMusterNummer.Maximum - 1;
 			}
-			if (Bilddaten[9] < 0)
+			if (Bilddaten[BD.FarbbereichRotgrenzeVon] < 0)
 			{
-				Bilddaten[9] = 0;
+				Bilddaten[BD.FarbbereichRotgrenzeVon] = 0;
 			}
-			if (Bilddaten[9] > 255)
+			if (Bilddaten[BD.FarbbereichRotgrenzeVon] > 255)
 			{														// FGRotVon
-				Bilddaten[9] = 255;
+				Bilddaten[BD.FarbbereichRotgrenzeVon] = 255;
 			}
-			if (Bilddaten[12] < 0)
+			if (Bilddaten[BD.FarbbereichRotgrenzeBis] < 0)
 			{														// FGRotBis
-				Bilddaten[12] = 0;
+				Bilddaten[BD.FarbbereichRotgrenzeBis] = 0;
 			}
-			if (Bilddaten[12] < Bilddaten[9])
+			if (Bilddaten[BD.FarbbereichRotgrenzeBis] < Bilddaten[BD.FarbbereichRotgrenzeVon])
 			{
-				Bilddaten[12] = Bilddaten[9];
+				Bilddaten[BD.FarbbereichRotgrenzeBis] = Bilddaten[BD.FarbbereichRotgrenzeVon];
 			}
-			if (Bilddaten[13] < 0)
+			if (Bilddaten[BD.FarbbereichGruengrenzeBis] < 0)
 			{														// FGGruenBis
-				Bilddaten[13] = 0;
+				Bilddaten[BD.FarbbereichGruengrenzeBis] = 0;
 			}
-			if (Bilddaten[13] < Bilddaten[10])
+			if (Bilddaten[BD.FarbbereichGruengrenzeBis] < Bilddaten[BD.FarbbereichGruengrenzeVon])
 			{
-				Bilddaten[13] = Bilddaten[10];
+				Bilddaten[BD.FarbbereichGruengrenzeBis] = Bilddaten[BD.FarbbereichGruengrenzeVon];
 			}
-			if (Bilddaten[14] < 0)
+			if (Bilddaten[BD.FarbbereichBlaugrenzeBis] < 0)
 			{														// FGBlauBis
-				Bilddaten[14] = 0;
+				Bilddaten[BD.FarbbereichBlaugrenzeBis] = 0;
 			}
-			if (Bilddaten[14] < Bilddaten[11])
+			if (Bilddaten[BD.FarbbereichBlaugrenzeBis] < Bilddaten[BD.FarbbereichBlaugrenzeVon])
 			{
-				Bilddaten[14] = Bilddaten[11];
+				Bilddaten[BD.FarbbereichBlaugrenzeBis] = Bilddaten[BD.FarbbereichBlaugrenzeVon];
 			}
-			if (Bilddaten[19] < 0)
+			if (Bilddaten[BD.ElementMischgrad] < 0)
 			{														// Glasabstand
-				Bilddaten[19] = 0;
+				Bilddaten[BD.ElementMischgrad] = 0;
 			}
-			if (Bilddaten[19] > 100)
+			if (Bilddaten[BD.ElementMischgrad] > 100)
 			{
-				Bilddaten[19] = 100;
+				Bilddaten[BD.ElementMischgrad] = 100;
 			}
-			if (Bilddaten[64] < 0)
+			if (Bilddaten[BD.ElementgriffX] < 0)
 			{														// Pad vor dem Element in % der Elementbreite
-				Bilddaten[64] = 0;
+				Bilddaten[BD.ElementgriffX] = 0;
 			}
-			if (Bilddaten[64] > 100)
+			if (Bilddaten[BD.ElementgriffX] > 100)
 			{
-				Bilddaten[64] = 100;
+				Bilddaten[BD.ElementgriffX] = 100;
 			}
-			if (Bilddaten[65] < 0)
+			if (Bilddaten[BD.ElementgriffY] < 0)
 			{												// Pad nach dem Element in % der Elementbreite
-				Bilddaten[65] = 0;
+				Bilddaten[BD.ElementgriffY] = 0;
 			}
-			if (Bilddaten[65] > 100)
+			if (Bilddaten[BD.ElementgriffY] > 100)
 			{
-				Bilddaten[65] = 100;
+				Bilddaten[BD.ElementgriffY] = 100;
 			}
-			if (Bilddaten[70] < 0)
+			if (Bilddaten[BD.ElementgriffXnUD] < 0)
 			{											// GriffEffektiveBreite
-				Bilddaten[70] = 0;
+				Bilddaten[BD.ElementgriffXnUD] = 0;
 			}
-			if (Bilddaten[70] > 100)
+			if (Bilddaten[BD.ElementgriffXnUD] > 100)
 			{
-				Bilddaten[70] = 100;
+				Bilddaten[BD.ElementgriffXnUD] = 100;
 			}
-			if (Bilddaten[71] < 0)
+			if (Bilddaten[BD.ElementgriffYnUD] < 0)
 			{											// GriffEffektiveHoehe
-				Bilddaten[71] = 0;
+				Bilddaten[BD.ElementgriffYnUD] = 0;
 			}
-			if (Bilddaten[71] > 100)
+			if (Bilddaten[BD.ElementgriffYnUD] > 100)
 			{
-				Bilddaten[71] = 100;
+				Bilddaten[BD.ElementgriffYnUD] = 100;
 			}
-			BereichsUeberpruefung(ref Bilddaten[85], 0, 8);		// Modulatorvordergrund
-			BereichsUeberpruefung(ref Bilddaten[86], 0, 8);		// Modulatorhintergrund
-			BereichsUeberpruefung(ref Bilddaten[87], 0, 8);		// Modulatorsteuerbild
+			BereichsUeberpruefung(ref Bilddaten[BD.ModulatorFarbe1], 0, 8);		// Modulatorvordergrund
+			BereichsUeberpruefung(ref Bilddaten[BD.ModulatorFarbe2], 0, 8);		// Modulatorhintergrund
+			BereichsUeberpruefung(ref Bilddaten[BD.ModulatorSteuerfarbe], 0, 8);		// Modulatorsteuerbild
 		}
 		/// <summary>
 		/// Clamps W into Min..Max in place; values already inside the range are left unchanged.

@@ -172,7 +172,7 @@ namespace ZALVELIN
 			if (DialogResult.OK == DateiSelector.ShowDialog())
 			{
 				MusterLaden(DateiSelector.FileName);
-				AnsichtWechseln(Bilddaten[44]);
+				AnsichtWechseln(Bilddaten[BD.AnsichtNummer]);
 				HauptFormText();
 			}
 		}

@@ -12,12 +12,12 @@ namespace ZALVELIN
 	{
 		/// <summary>
 		/// Lays coloured elements over the picture as the tabs set them: on the grid, or with
-		/// "einzelnes Element" one element anchored at slots 52/53.
+		/// "einzelnes Element" one element anchored at EinzelElementPosX/Y.
 		/// </summary>
 		private void BildErzeugen()
 		{
 			BilddatenUebernehmen();
-			bool Einzel = Bilddaten[51] != 0;
+			bool Einzel = Bilddaten[BD.okEinzelElement] != 0;
 			// Only unlocked colours take part; with every colour locked nothing is drawn.
 			List<int> Frei = new List<int>();
 			for (int d = 0; d < 72; d++)
@@ -29,13 +29,13 @@ namespace ZALVELIN
 			}
 			if (Einzel)
 			{
-				Bilddaten[32] = 1;
+				Bilddaten[BD.SchrittzahlGesamt] = 1;
 			}
 			else
 			{
 				RasterZahl(0);
 			}
-			Bilddaten[33] = 0;
+			Bilddaten[BD.Elementenzahl] = 0;
 			if (Frei.Count == 0)
 			{
 				StatusBarZeigen(1);
@@ -46,24 +46,24 @@ namespace ZALVELIN
 			SymbolleistenFreigabe(false);
 			DateTime Start = DateTime.Now;
 			Random Zufall = new Random();
-			int W = Bilddaten[0];
-			int H = Bilddaten[1];
-			if (!Einzel && Bilddaten[81] == 0)
+			int W = Bilddaten[BD.BildBreite];
+			int H = Bilddaten[BD.BildHoehe];
+			if (!Einzel && Bilddaten[BD.okErzeugenUeberlagern] == 0)
 			{
 				bmpBild = LeeresBild(W, H);
 			}
 			AnsichtWechseln(1);
 			int[] Pixel = PixelLesen(bmpBild);
-			prgBFortschritt.Maximum = Math.Max(Bilddaten[32], 1);
+			prgBFortschritt.Maximum = Math.Max(Bilddaten[BD.SchrittzahlGesamt], 1);
 			prgBFortschritt.Value = 0;
-			int Winkel = Bilddaten[92];
+			int Winkel = Bilddaten[BD.DrehenWinkelVon];
 			// Rows from the top, columns from the left: fixed or random steps, or random positions.
-			int Zeilen = Einzel ? 1 : (Bilddaten[29] != 0 ? Bilddaten[35] : Bilddaten[31]);
-			int Spalten = Einzel ? 1 : (Bilddaten[28] != 0 ? Bilddaten[34] : Bilddaten[30]);
+			int Zeilen = Einzel ? 1 : (Bilddaten[BD.okElementZufallPosY] != 0 ? Bilddaten[BD.ZufallSchrittY] : Bilddaten[BD.SchrittzahlY]);
+			int Spalten = Einzel ? 1 : (Bilddaten[BD.okElementZufallPosX] != 0 ? Bilddaten[BD.ZufallSchrittX] : Bilddaten[BD.SchrittzahlX]);
 			int y = 0;
 			for (int zy = 0; zy < Zeilen && !bSchleifenAbbruch; zy++)
 			{
-				y = NaechstePosition(y, zy, H, Bilddaten[29] != 0, Bilddaten[18], Bilddaten[25], Bilddaten[27] != 0, Zufall);
+				y = NaechstePosition(y, zy, H, Bilddaten[BD.okElementZufallPosY] != 0, Bilddaten[BD.RasterDYVon], Bilddaten[BD.RasterDYBis], Bilddaten[BD.okRasterZufallDY] != 0, Zufall);
 				if (y >= H)
 				{
 					break;
@@ -71,21 +71,21 @@ namespace ZALVELIN
 				int x = 0;
 				for (int zx = 0; zx < Spalten && !bSchleifenAbbruch; zx++)
 				{
-					x = NaechstePosition(x, zx, W, Bilddaten[28] != 0, Bilddaten[6], Bilddaten[24], Bilddaten[26] != 0, Zufall);
+					x = NaechstePosition(x, zx, W, Bilddaten[BD.okElementZufallPosX] != 0, Bilddaten[BD.RasterDXVon], Bilddaten[BD.RasterDXBis], Bilddaten[BD.okRasterZufallDX] != 0, Zufall);
 					if (x >= W)
 					{
 						break;
 					}
-					Rectangle R = ElementZeichnen(Pixel, Einzel ? Bilddaten[52] : x, Einzel ? Bilddaten[53] : y, Winkel, Frei, Zufall);
-					Bilddaten[33]++;
+					Rectangle R = ElementZeichnen(Pixel, Einzel ? Bilddaten[BD.EinzelElementPosX] : x, Einzel ? Bilddaten[BD.EinzelElementPosY] : y, Winkel, Frei, Zufall);
+					Bilddaten[BD.Elementenzahl]++;
 					// The angle grows by the step per element and starts again past "bis".
-					Winkel += Bilddaten[94];
-					if (Winkel > Bilddaten[93])
+					Winkel += Bilddaten[BD.DrehenWinkelDelta];
+					if (Winkel > Bilddaten[BD.DrehenWinkelBis])
 					{
-						Winkel = Bilddaten[92];
+						Winkel = Bilddaten[BD.DrehenWinkelVon];
 					}
 					// An element wholly outside the picture touches no part of it.
-					if (Bilddaten[16] != 0 && R.Width > 0 && R.Height > 0)
+					if (Bilddaten[BD.okErzeugenSichtbar] != 0 && R.Width > 0 && R.Height > 0)
 					{
 						PixelZurueckschreiben(Pixel, R);
 						picBild.Invalidate(R);
@@ -125,7 +125,7 @@ namespace ZALVELIN
 		/// </summary>
 		private void ErzeugenAnzeigen(DateTime Start)
 		{
-			prgBFortschritt.Value = Math.Min(Bilddaten[33], prgBFortschritt.Maximum);
+			prgBFortschritt.Value = Math.Min(Bilddaten[BD.Elementenzahl], prgBFortschritt.Maximum);
 			lblAbbrechen.Text = "[ESC]  Abbrechen   " + (DateTime.Now - Start).ToString(@"hh\:mm\:ss\.ff");
 			StatusBarZeigen(1);
 			Application.DoEvents();
@@ -145,7 +145,7 @@ namespace ZALVELIN
 			BitmapData bd = bmpBild.LockBits(R, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
 			for (int y = 0; y < R.Height; y++)
 			{
-				Marshal.Copy(Pixel, (R.Y + y) * Bilddaten[0] + R.X, bd.Scan0 + y * bd.Stride, R.Width);
+				Marshal.Copy(Pixel, (R.Y + y) * Bilddaten[BD.BildBreite] + R.X, bd.Scan0 + y * bd.Stride, R.Width);
 			}
 			bmpBild.UnlockBits(bd);
 		}
@@ -157,18 +157,18 @@ namespace ZALVELIN
 		/// </summary>
 		private Rectangle ElementZeichnen(int[] Pixel, int x, int y, int Winkel, List<int> Frei, Random Zufall)
 		{
-			int W = Bilddaten[0];
-			int H = Bilddaten[1];
-			int w = Bilddaten[22] != 0 ? Zufall.Next(Bilddaten[7], Bilddaten[20] + 1) : Bilddaten[7];
-			int h = Bilddaten[23] != 0 ? Zufall.Next(Bilddaten[8], Bilddaten[21] + 1) : Bilddaten[8];
-			Bilddaten[66] = w;
-			Bilddaten[67] = h;
-			int gx = w * Bilddaten[64] / 100;
-			int gy = h * Bilddaten[65] / 100;
+			int W = Bilddaten[BD.BildBreite];
+			int H = Bilddaten[BD.BildHoehe];
+			int w = Bilddaten[BD.okZufallElementbreite] != 0 ? Zufall.Next(Bilddaten[BD.ElementbreiteVon], Bilddaten[BD.ElementbreiteBis] + 1) : Bilddaten[BD.ElementbreiteVon];
+			int h = Bilddaten[BD.okZufallElementhoehe] != 0 ? Zufall.Next(Bilddaten[BD.ElementhoeheVon], Bilddaten[BD.ElementhoeheBis] + 1) : Bilddaten[BD.ElementhoeheVon];
+			Bilddaten[BD.ElementbreiteAktuell] = w;
+			Bilddaten[BD.ElementhoeheAktuell] = h;
+			int gx = w * Bilddaten[BD.ElementgriffX] / 100;
+			int gy = h * Bilddaten[BD.ElementgriffY] / 100;
 			double a = 0;
-			if (Bilddaten[91] != 0)
+			if (Bilddaten[BD.okErzeugenDrehen] != 0)
 			{
-				a = (Bilddaten[95] != 0 ? Zufall.Next(Bilddaten[92], Bilddaten[93] + 1) : Winkel) * Math.PI / 180;
+				a = (Bilddaten[BD.okDrehenWinkelZufall] != 0 ? Zufall.Next(Bilddaten[BD.DrehenWinkelVon], Bilddaten[BD.DrehenWinkelBis] + 1) : Winkel) * Math.PI / 180;
 			}
 			double cos = Math.Cos(a);
 			double sin = Math.Sin(a);
@@ -188,13 +188,13 @@ namespace ZALVELIN
 
 			// The pattern tile scaled to the element, as the floating element shows it.
 			int[] Kachel = null;
-			if (Bilddaten[45] != 0 || Bilddaten[82] != 0)
+			if (Bilddaten[BD.okMusterVerwenden] != 0 || Bilddaten[BD.okModulieren] != 0)
 			{
 				Bitmap bmpKachel = new Bitmap(w, h);
 				Graphics g = Graphics.FromImage(bmpKachel);
 				g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-				g.DrawImage(imgMuster, new Rectangle(0, 0, w, h), new Rectangle(Bilddaten[107], Bilddaten[108],
-					Bilddaten[41], Bilddaten[42]), GraphicsUnit.Pixel);
+				g.DrawImage(imgMuster, new Rectangle(0, 0, w, h), new Rectangle(Bilddaten[BD.MusterPosX], Bilddaten[BD.MusterPosY],
+					Bilddaten[BD.MusterBitsX], Bilddaten[BD.MusterBitsY]), GraphicsUnit.Pixel);
 				g.Dispose();
 				Kachel = PixelLesen(bmpKachel);
 				bmpKachel.Dispose();
@@ -207,18 +207,18 @@ namespace ZALVELIN
 			F[(int)MF.ZufallsfarbeInvertiert] = Invertiert(F[(int)MF.Zufallsfarbe]);
 			F[(int)MF.Schwarz] = Color.Black;
 			// The modulator's sources: fixed, or picked at random for each element.
-			int Farbe1 = Bilddaten[88] != 0 ? Zufall.Next(9) : Bilddaten[85];
-			int Farbe2 = Bilddaten[89] != 0 ? Zufall.Next(9) : Bilddaten[86];
-			int Steuerfarbe = Bilddaten[90] != 0 ? Zufall.Next(9) : Bilddaten[87];
+			int Farbe1 = Bilddaten[BD.okModulatorVordergrundZufall] != 0 ? Zufall.Next(9) : Bilddaten[BD.ModulatorFarbe1];
+			int Farbe2 = Bilddaten[BD.okModulatorHintergrundZufall] != 0 ? Zufall.Next(9) : Bilddaten[BD.ModulatorFarbe2];
+			int Steuerfarbe = Bilddaten[BD.okModulatorSteuerfarbeZufall] != 0 ? Zufall.Next(9) : Bilddaten[BD.ModulatorSteuerfarbe];
 			// Transparency: the element's share and the pattern's alpha and brightness shares.
-			double T = Bilddaten[97] / 100.0;
-			double A = Bilddaten[98] / 100.0;
-			double L = Bilddaten[99] / 100.0;
-			bool AlphaInvertiert = Bilddaten[105] != 0 ? Zufall.Next(2) == 1 : Bilddaten[100] != 0;
-			bool HelligkeitInvertiert = Bilddaten[106] != 0 ? Zufall.Next(2) == 1 : Bilddaten[101] != 0;
-			T = Bilddaten[102] != 0 ? Zufall.NextDouble() * T : T;
-			A = Bilddaten[103] != 0 ? Zufall.NextDouble() * A : A;
-			L = Bilddaten[104] != 0 ? Zufall.NextDouble() * L : L;
+			double T = Bilddaten[BD.TransparenzGesamt] / 100.0;
+			double A = Bilddaten[BD.TransparenzMusterAlpha] / 100.0;
+			double L = Bilddaten[BD.TransparenzMusterHelligkeit] / 100.0;
+			bool AlphaInvertiert = Bilddaten[BD.okTransparenzMusterAlphaInvertierenZufall] != 0 ? Zufall.Next(2) == 1 : Bilddaten[BD.okTransparenzMusterAlphaInvertieren] != 0;
+			bool HelligkeitInvertiert = Bilddaten[BD.okTransparenzMusterHelligkeitInvertierenZufall] != 0 ? Zufall.Next(2) == 1 : Bilddaten[BD.okTransparenzMusterHelligkeitInvertieren] != 0;
+			T = Bilddaten[BD.okTransparenzGesamtZufall] != 0 ? Zufall.NextDouble() * T : T;
+			A = Bilddaten[BD.okTransparenzMusterAlphaZufall] != 0 ? Zufall.NextDouble() * A : A;
+			L = Bilddaten[BD.okTransparenzMusterHelligkeitZufall] != 0 ? Zufall.NextDouble() * L : L;
 
 			for (int Y = R.Top; Y < R.Bottom; Y++)
 			{
@@ -235,13 +235,13 @@ namespace ZALVELIN
 					}
 					int i = Y * W + X;
 					Color B = Color.FromArgb(Pixel[i]);
-					if (Bilddaten[62] != 0 && (B.R < Bilddaten[9] || B.R > Bilddaten[12] || B.G < Bilddaten[10]
-						|| B.G > Bilddaten[13] || B.B < Bilddaten[11] || B.B > Bilddaten[14]))
+					if (Bilddaten[BD.okErzeugenImFarbbereich] != 0 && (B.R < Bilddaten[BD.FarbbereichRotgrenzeVon] || B.R > Bilddaten[BD.FarbbereichRotgrenzeBis] || B.G < Bilddaten[BD.FarbbereichGruengrenzeVon]
+						|| B.G > Bilddaten[BD.FarbbereichGruengrenzeBis] || B.B < Bilddaten[BD.FarbbereichBlaugrenzeVon] || B.B > Bilddaten[BD.FarbbereichBlaugrenzeBis]))
 					{
 						continue;
 					}
-					if (Bilddaten[15] != 0 && ((u == 0 && Bilddaten[54] != 0) || (u == w - 1 && Bilddaten[55] != 0)
-						|| (v == 0 && Bilddaten[56] != 0) || (v == h - 1 && Bilddaten[57] != 0)))
+					if (Bilddaten[BD.okBleistegSetzen] != 0 && ((u == 0 && Bilddaten[BD.okBleistegLinks] != 0) || (u == w - 1 && Bilddaten[BD.okBleistegRechts] != 0)
+						|| (v == 0 && Bilddaten[BD.okBleistegOben] != 0) || (v == h - 1 && Bilddaten[BD.okBleistegUnten] != 0)))
 					{
 						Pixel[i] = Color.Black.ToArgb();
 						continue;
@@ -250,26 +250,26 @@ namespace ZALVELIN
 					F[(int)MF.MusterfarbeInvertiert] = Invertiert(F[(int)MF.Musterfarbe]);
 					F[(int)MF.Hintergrundfarbe] = B;
 					F[(int)MF.HintergrundfarbeInvertiert] = Invertiert(B);
-					if (Bilddaten[82] != 0)
+					if (Bilddaten[BD.okModulieren] != 0)
 					{
 						float s = F[Steuerfarbe].GetBrightness();
-						F[(int)MF.Modulatorfarbe] = Mischen(F[Farbe1], s, F[Farbe2], 1 - s, Bilddaten[83] != 0);
+						F[(int)MF.Modulatorfarbe] = Mischen(F[Farbe1], s, F[Farbe2], 1 - s, Bilddaten[BD.okModulatorErgebnisInvertieren] != 0);
 					}
-					F[(int)MF.Mischer1Farbe1] = F[(int)(Bilddaten[82] != 0 ? MF.Modulatorfarbe
-						: Bilddaten[45] != 0 ? MF.Musterfarbe : MF.Leerfarbe)];
-					F[(int)MF.Mischer1Farbe2] = F[(int)(Bilddaten[74] != 0 ? MF.ZufallsfarbeInvertiert : MF.Zufallsfarbe)];
+					F[(int)MF.Mischer1Farbe1] = F[(int)(Bilddaten[BD.okModulieren] != 0 ? MF.Modulatorfarbe
+						: Bilddaten[BD.okMusterVerwenden] != 0 ? MF.Musterfarbe : MF.Leerfarbe)];
+					F[(int)MF.Mischer1Farbe2] = F[(int)(Bilddaten[BD.okZufallsfarbeInvertieren] != 0 ? MF.ZufallsfarbeInvertiert : MF.Zufallsfarbe)];
 					F[(int)MF.Mischer1Ausgang] = Mischen(F[(int)MF.Mischer1Farbe1], Mischanteil[(int)MA.MischanteilElementfarbe],
-						F[(int)MF.Mischer1Farbe2], Mischanteil[(int)MA.MischanteilZufallsfarbe], Bilddaten[75] != 0);
-					F[(int)MF.Mischer2Farbe1] = F[(int)(Bilddaten[72] != 0 ? MF.HintergrundfarbeInvertiert : MF.Hintergrundfarbe)];
+						F[(int)MF.Mischer1Farbe2], Mischanteil[(int)MA.MischanteilZufallsfarbe], Bilddaten[BD.okElementZufallsfarbeInvertieren] != 0);
+					F[(int)MF.Mischer2Farbe1] = F[(int)(Bilddaten[BD.okHintergrundfarbeInvertieren] != 0 ? MF.HintergrundfarbeInvertiert : MF.Hintergrundfarbe)];
 					F[(int)MF.Mischer2Farbe2] = F[(int)MF.Mischer1Ausgang];
 					F[(int)MF.Mischer2Farbe] = Mischen(F[(int)MF.Mischer2Farbe1], Mischanteil[(int)MA.MischanteilHintergrund],
 						F[(int)MF.Mischer2Farbe2], Mischanteil[(int)MA.MischanteilMischerEZ], false);
-					F[(int)MF.Ergebnisfarbe] = Bilddaten[76] != 0 ? Invertiert(F[(int)MF.Mischer2Farbe]) : F[(int)MF.Mischer2Farbe];
-					if (Bilddaten[96] != 0)
+					F[(int)MF.Ergebnisfarbe] = Bilddaten[BD.okErgebnisfarbeInvertieren] != 0 ? Invertiert(F[(int)MF.Mischer2Farbe]) : F[(int)MF.Mischer2Farbe];
+					if (Bilddaten[BD.okErzeugenTransparenz] != 0)
 					{
 						// Opacity (1 - T)(1 - A + A alpha)(1 - L + L brightness); 1 where no pattern is used.
 						double Alpha = 1, Helligkeit = 1;
-						if (Bilddaten[45] != 0)
+						if (Bilddaten[BD.okMusterVerwenden] != 0)
 						{
 							Alpha = F[(int)MF.Musterfarbe].A / 255.0;
 							Helligkeit = F[(int)MF.Musterfarbe].GetBrightness();

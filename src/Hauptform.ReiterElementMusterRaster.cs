@@ -34,7 +34,7 @@ namespace ZALVELIN
 		{
 			// Takes the width of one tile from the pattern and limits it to the range 5 to
 			// Maximum.
-			int a = Bilddaten[(int) Bi.PMusterBreite];
+			int a = Bilddaten[BD.MusterBitsX];
 			if (a < 5) a = 5;
 			if (a > (int) nUDGlasbreiteVon.Maximum) a = (int) nUDGlasbreiteVon.Maximum;
 			nUDGlasbreiteVon.Value = a;
@@ -103,7 +103,7 @@ namespace ZALVELIN
 		}
 		private void btnElementBreiteBisMuster_Click(object sender, System.EventArgs e)
 		{
-			int a = Bilddaten[(int) Bi.PMusterBreite];
+			int a = Bilddaten[BD.MusterBitsX];
 			if (a < 5) a = 5;
 			if (a > (int) nUDGlasbreiteBis.Maximum) a = (int) nUDGlasbreiteBis.Maximum;
 			nUDGlasbreiteBis.Value = a;
@@ -159,7 +159,7 @@ namespace ZALVELIN
 		}
 		private void btnElementHoeheVonMuster_Click(object sender, System.EventArgs e)
 		{
-			int a = Bilddaten[(int) Bi.PMusterHoehe];
+			int a = Bilddaten[BD.MusterBitsY];
 			if (a < 5) a = 5;
 			if (a > (int) nUDGlashoeheVon.Maximum) a = (int) nUDGlashoeheVon.Maximum;
 			nUDGlashoeheVon.Value = a;
@@ -207,7 +207,7 @@ namespace ZALVELIN
 		}
 		private void btnElementHoeheBisMuster_Click(object sender, System.EventArgs e)
 		{
-			int a = Bilddaten[(int) Bi.PMusterHoehe];
+			int a = Bilddaten[BD.MusterBitsY];
 			if (a < 5) a = 5;
 			if (a > (int) nUDGlashoeheBis.Maximum) a = (int) nUDGlashoeheBis.Maximum;
 			nUDGlashoeheBis.Value = a;
@@ -247,16 +247,16 @@ namespace ZALVELIN
 			// Fits the tile preview into the box while keeping the tile's aspect ratio: the longer
 			// side fills the maximum size and the shorter side is scaled down. For a 200×100 tile
 			// and a 120×120 box the height becomes 60. Equal sides keep both maxima.
-			if (Bilddaten[(int) Bi.PMusterBreite] > Bilddaten[(int) Bi.PMusterHoehe]) picBtPMuster.Height = picBtPMuster.MaximumSize.Height * Bilddaten[(int) Bi.PMusterHoehe] / Bilddaten[(int) Bi.PMusterBreite];
-			if (Bilddaten[(int) Bi.PMusterBreite] < Bilddaten[(int) Bi.PMusterHoehe]) picBtPMuster.Width = picBtPMuster.MaximumSize.Width * Bilddaten[(int) Bi.PMusterBreite] / Bilddaten[(int) Bi.PMusterHoehe];
+			if (Bilddaten[BD.MusterBitsX] > Bilddaten[BD.MusterBitsY]) picBtPMuster.Height = picBtPMuster.MaximumSize.Height * Bilddaten[BD.MusterBitsY] / Bilddaten[BD.MusterBitsX];
+			if (Bilddaten[BD.MusterBitsX] < Bilddaten[BD.MusterBitsY]) picBtPMuster.Width = picBtPMuster.MaximumSize.Width * Bilddaten[BD.MusterBitsX] / Bilddaten[BD.MusterBitsY];
 			if (N >= 0)
 			{
 				// Tiles are numbered row by row from 0: with 4 tiles per row and 30×20 px tiles, N
 				// = 6 gives column 2 and row 1, so the source origin is X = 60, Y = 20.
-				Bilddaten[(int) Bi.MusterPosX] = N % Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterBreite];
-				Bilddaten[(int) Bi.MusterPosY] = N / Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterHoehe];
-				lbltPMusterPosX.Text = Bilddaten[(int) Bi.MusterPosX].ToString();
-				lbltPMusterPosY.Text = Bilddaten[(int) Bi.MusterPosY].ToString();
+				Bilddaten[BD.MusterPosX] = N % Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterBitsX];
+				Bilddaten[BD.MusterPosY] = N / Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterBitsY];
+				lbltPMusterPosX.Text = Bilddaten[BD.MusterPosX].ToString();
+				lbltPMusterPosY.Text = Bilddaten[BD.MusterPosY].ToString();
 			}
 			var g = Graphics.FromImage(bmpMusterNr);
 			g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -264,7 +264,7 @@ namespace ZALVELIN
 			// The source rectangle is one tile of the pattern image, taken from the stored tile
 			// position and size, and it is scaled into the top-left part of bmpMusterNr. The rest
 			// of the bitmap stays white from the Clear above.
-			g.DrawImage(imgMuster, new Rectangle(0, 0, picBtPMuster.Width, picBtPMuster.Height), new Rectangle(Bilddaten[(int)Bi.MusterPosX], Bilddaten[(int)Bi.MusterPosY], Bilddaten[(int)Bi.PMusterBreite], Bilddaten[(int)Bi.PMusterHoehe]), GraphicsUnit.Pixel);
+			g.DrawImage(imgMuster, new Rectangle(0, 0, picBtPMuster.Width, picBtPMuster.Height), new Rectangle(Bilddaten[BD.MusterPosX], Bilddaten[BD.MusterPosY], Bilddaten[BD.MusterBitsX], Bilddaten[BD.MusterBitsY]), GraphicsUnit.Pixel);
 			// Only schedules a repaint. picBtPMuster_Paint then copies bmpMusterNr onto the
 			// control.
 			picBtPMuster.Invalidate();
@@ -281,20 +281,20 @@ namespace ZALVELIN
 			bEreignisOK = false;
 			// The number of tiles is the tiles per row times the tiles per column. The tile index
 			// is then limited to the last tile, and the spinner shows it counting from 1.
-			Bilddaten[(int) Bi.PMusterEinheiten] = Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterHoeheZahl];
-			lbltPMusterBreite.Text = Bilddaten[(int) Bi.PMusterBreite].ToString();
-			lbltPMusterHoehe.Text = Bilddaten[(int) Bi.PMusterHoehe].ToString();
-			lbltPMusterBreiteGesamt.Text = Bilddaten[(int) Bi.PMusterBreiteGesamt].ToString();
-			lbltPMusterHoeheGesamt.Text = Bilddaten[(int) Bi.PMusterHoeheGesamt].ToString();
-			nUDtPMusterBreiteZahl.Value = Bilddaten[(int) Bi.PMusterBreiteZahl];
-			nUDtPMusterHoeheZahl.Value = Bilddaten[(int) Bi.PMusterHoeheZahl];
-			nUDtPMusterNummer.Maximum = Bilddaten[(int) Bi.PMusterEinheiten];
+			Bilddaten[BD.MusterGesamtzahl] = Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterzahlY];
+			lbltPMusterBreite.Text = Bilddaten[BD.MusterBitsX].ToString();
+			lbltPMusterHoehe.Text = Bilddaten[BD.MusterBitsY].ToString();
+			lbltPMusterBreiteGesamt.Text = Bilddaten[BD.MusterDateibreite].ToString();
+			lbltPMusterHoeheGesamt.Text = Bilddaten[BD.MusterDateihoehe].ToString();
+			nUDtPMusterBreiteZahl.Value = Bilddaten[BD.MusterzahlX];
+			nUDtPMusterHoeheZahl.Value = Bilddaten[BD.MusterzahlY];
+			nUDtPMusterNummer.Maximum = Bilddaten[BD.MusterGesamtzahl];
 			// When there are 0 tiles, this sets the index to -1. In that case ZeigeMusterInTabPage
 			// skips the position update.
-			if (Bilddaten[(int) Bi.PMusterNummer] >= Bilddaten[(int) Bi.PMusterEinheiten])
+			if (Bilddaten[BD.MusterNummer] >= Bilddaten[BD.MusterGesamtzahl])
 			{
-				Bilddaten[(int) Bi.PMusterNummer] = Bilddaten[(int) Bi.PMusterEinheiten] - 1;
-				nUDtPMusterNummer.Value = Bilddaten[(int) Bi.PMusterNummer] + 1;
+				Bilddaten[BD.MusterNummer] = Bilddaten[BD.MusterGesamtzahl] - 1;
+				nUDtPMusterNummer.Value = Bilddaten[BD.MusterNummer] + 1;
 			}
 			// Auswertung
 			StatusBarZeigen(4);
@@ -307,14 +307,14 @@ namespace ZALVELIN
 		private void TabPageMusterStartWerte()
 		{
 			bEreignisOK = false;
-			Bilddaten[(int) Bi.PMusterBreiteGesamt] = 0;
-			Bilddaten[(int) Bi.PMusterHoeheGesamt] = 0;
-			Bilddaten[(int) Bi.PMusterBreite] = 0;
-			Bilddaten[(int) Bi.PMusterHoehe] = 0;
-			Bilddaten[(int) Bi.PMusterBreiteZahl] = 0;
-			Bilddaten[(int) Bi.PMusterHoeheZahl] = 0;
-			Bilddaten[(int) Bi.PMusterEinheiten] = Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterHoeheZahl];
-			Bilddaten[(int) Bi.PMusterNummer] = 0;
+			Bilddaten[BD.MusterDateibreite] = 0;
+			Bilddaten[BD.MusterDateihoehe] = 0;
+			Bilddaten[BD.MusterBitsX] = 0;
+			Bilddaten[BD.MusterBitsY] = 0;
+			Bilddaten[BD.MusterzahlX] = 0;
+			Bilddaten[BD.MusterzahlY] = 0;
+			Bilddaten[BD.MusterGesamtzahl] = Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterzahlY];
+			Bilddaten[BD.MusterNummer] = 0;
 			TabPageMusterAktuelleWerte();
 			bEreignisOK = true;
 		}
@@ -325,14 +325,14 @@ namespace ZALVELIN
 			// because setting the same value raises no event.
 			if (!bEreignisOK)
 			{
-				Bilddaten[(int) Bi.PMusterNummer] = 0;
+				Bilddaten[BD.MusterNummer] = 0;
 				if (nUDtPMusterNummer.Value != 1) nUDtPMusterNummer.Value = 1;
 				else ZeigeMusterInTabPage(0);
 				return;
 			}
 			// A total width of 0 means no pattern has been loaded, so the empty pattern is set
 			// instead of dividing.
-			if (Bilddaten[(int) Bi.PMusterBreiteGesamt] == 0)
+			if (Bilddaten[BD.MusterDateibreite] == 0)
 			{
 				LeereMusterBitMap();
 				return;
@@ -340,20 +340,20 @@ namespace ZALVELIN
 			else
 			{
 				bEreignisOK = false;
-				Bilddaten[(int) Bi.PMusterBreiteZahl] = (int) nUDtPMusterBreiteZahl.Value;
+				Bilddaten[BD.MusterzahlX] = (int) nUDtPMusterBreiteZahl.Value;
 				// Tile size is the total size divided by the count, using integer division: 1000
 				// px over 3 gives 333, and the last 1 px is ignored. A count of 0 would divide by
 				// zero.
-				Bilddaten[(int) Bi.PMusterBreite] = Bilddaten[(int) Bi.PMusterBreiteGesamt] / Bilddaten[(int) Bi.PMusterBreiteZahl];
-				Bilddaten[(int) Bi.PMusterHoehe] = Bilddaten[(int) Bi.PMusterHoeheGesamt] / Bilddaten[(int) Bi.PMusterHoeheZahl];
-				Bilddaten[(int) Bi.PMusterEinheiten] = Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterHoeheZahl];
+				Bilddaten[BD.MusterBitsX] = Bilddaten[BD.MusterDateibreite] / Bilddaten[BD.MusterzahlX];
+				Bilddaten[BD.MusterBitsY] = Bilddaten[BD.MusterDateihoehe] / Bilddaten[BD.MusterzahlY];
+				Bilddaten[BD.MusterGesamtzahl] = Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterzahlY];
 				TabPageMusterAktuelleWerte();
 				// The okMusterfeld flag is cleared because the tile grid has changed.
 				okMusterfeld = false;
 				bEreignisOK = true;
 			}
 			// Auswertung
-			Bilddaten[(int) Bi.PMusterNummer] = 0;
+			Bilddaten[BD.MusterNummer] = 0;
 				if (nUDtPMusterNummer.Value != 1) nUDtPMusterNummer.Value = 1;
 				else ZeigeMusterInTabPage(0);
 		}
@@ -361,12 +361,12 @@ namespace ZALVELIN
 		{
 			if (!bEreignisOK)
 			{
-				Bilddaten[(int) Bi.PMusterNummer] = 0;
+				Bilddaten[BD.MusterNummer] = 0;
 				if (nUDtPMusterNummer.Value != 1) nUDtPMusterNummer.Value = 1;
 				else ZeigeMusterInTabPage(0);
 				return;
 			}
-			if (Bilddaten[(int) Bi.PMusterHoeheGesamt] == 0)
+			if (Bilddaten[BD.MusterDateihoehe] == 0)
 			{
 				LeereMusterBitMap();
 				return;
@@ -374,16 +374,16 @@ namespace ZALVELIN
 			else
 			{
 				bEreignisOK = false;
-				Bilddaten[(int) Bi.PMusterHoeheZahl] = (int) nUDtPMusterHoeheZahl.Value;
-				Bilddaten[(int) Bi.PMusterBreite] = Bilddaten[(int) Bi.PMusterBreiteGesamt] / Bilddaten[(int) Bi.PMusterBreiteZahl];
-				Bilddaten[(int) Bi.PMusterHoehe] = Bilddaten[(int) Bi.PMusterHoeheGesamt] / Bilddaten[(int) Bi.PMusterHoeheZahl];
-				Bilddaten[(int) Bi.PMusterEinheiten] = Bilddaten[(int) Bi.PMusterBreiteZahl] * Bilddaten[(int) Bi.PMusterHoeheZahl];
+				Bilddaten[BD.MusterzahlY] = (int) nUDtPMusterHoeheZahl.Value;
+				Bilddaten[BD.MusterBitsX] = Bilddaten[BD.MusterDateibreite] / Bilddaten[BD.MusterzahlX];
+				Bilddaten[BD.MusterBitsY] = Bilddaten[BD.MusterDateihoehe] / Bilddaten[BD.MusterzahlY];
+				Bilddaten[BD.MusterGesamtzahl] = Bilddaten[BD.MusterzahlX] * Bilddaten[BD.MusterzahlY];
 				TabPageMusterAktuelleWerte();
 				okMusterfeld = false;
 				bEreignisOK = true;
 			}
 			// Auswertung
-			Bilddaten[(int) Bi.PMusterNummer] = 0;
+			Bilddaten[BD.MusterNummer] = 0;
 				if (nUDtPMusterNummer.Value != 1) nUDtPMusterNummer.Value = 1;
 				else ZeigeMusterInTabPage(0);
 		}
@@ -397,9 +397,9 @@ namespace ZALVELIN
 			// The Maximum is set again before the value is read, because the tile count may have
 			// changed since the last call. The spinner counts from 1, while the stored index
 			// counts from 0.
-			nUDtPMusterNummer.Maximum = Bilddaten[(int) Bi.PMusterEinheiten];
-			Bilddaten[(int) Bi.PMusterNummer] = (int) nUDtPMusterNummer.Value - 1;
-			ZeigeMusterInTabPage(Bilddaten[(int) Bi.PMusterNummer]);
+			nUDtPMusterNummer.Maximum = Bilddaten[BD.MusterGesamtzahl];
+			Bilddaten[BD.MusterNummer] = (int) nUDtPMusterNummer.Value - 1;
+			ZeigeMusterInTabPage(Bilddaten[BD.MusterNummer]);
 			StatusBarZeigen(4);
 		}
 
@@ -419,31 +419,31 @@ namespace ZALVELIN
 			if (M > 0)
 			{
 				// Zahl der Rasterwiederholungen in X
-				Bilddaten[(int) Bi.PRasterZahlX] = (int) Math.Ceiling(Bilddaten[(int) Bi.PhasterBreite] / nUDRasterDXVon.Value);
+				Bilddaten[BD.SchrittzahlX] = (int) Math.Ceiling(Bilddaten[BD.BildBreite] / nUDRasterDXVon.Value);
 				// Zahl der Rasterwiederholungen in Y
-				Bilddaten[(int) Bi.PRasterZahlY] = (int) Math.Ceiling(Bilddaten[(int) Bi.PhasterHoehe] / nUDRasterDYVon.Value);
+				Bilddaten[BD.SchrittzahlY] = (int) Math.Ceiling(Bilddaten[BD.BildHoehe] / nUDRasterDYVon.Value);
 			}
 			// Numerische Up-Downs aktualisieren
-			nUDRasterZahlX.Value = Bilddaten[(int) Bi.PRasterZahlX];
-			nUDRasterZahlY.Value = Bilddaten[(int) Bi.PRasterZahlY];
+			nUDRasterZahlX.Value = Bilddaten[BD.SchrittzahlX];
+			nUDRasterZahlY.Value = Bilddaten[BD.SchrittzahlY];
 			// Gesamtzahl der Rasterwiederholungen
-			Bilddaten[(int) Bi.PRasterGesamt] = Bilddaten[(int) Bi.PRasterZahlX] * Bilddaten[(int) Bi.PRasterZahlY];
+			Bilddaten[BD.SchrittzahlGesamt] = Bilddaten[BD.SchrittzahlX] * Bilddaten[BD.SchrittzahlY];
 			// Rasternummer auf 0 setzen
-			Bilddaten[(int) Bi.PRasterNummer] = 0;
+			Bilddaten[BD.Elementenzahl] = 0;
 			// Rasterzahlen gegebenenfalls auf Zufallsverteilung prüfen und Zahlen korrigieren
-			if (chkBRasterZufallPosX.Checked && !chkBRasterZufallPosY.Checked) Bilddaten[(int) Bi.PRasterGesamt] = Bilddaten[(int) Bi.PRasterZufallPosX] * Bilddaten[(int) Bi.PRasterZahlY];
-			if (!chkBRasterZufallPosX.Checked && chkBRasterZufallPosY.Checked) Bilddaten[(int) Bi.PRasterGesamt] = Bilddaten[(int) Bi.PRasterZahlX] * Bilddaten[(int) Bi.PRasterZufallPosY];
-			if (chkBRasterZufallPosX.Checked && chkBRasterZufallPosY.Checked) Bilddaten[(int) Bi.PRasterGesamt] = Bilddaten[(int) Bi.PRasterZufallPosX] * Bilddaten[(int) Bi.PRasterZufallPosY];
+			if (chkBRasterZufallPosX.Checked && !chkBRasterZufallPosY.Checked) Bilddaten[BD.SchrittzahlGesamt] = Bilddaten[BD.ZufallSchrittX] * Bilddaten[BD.SchrittzahlY];
+			if (!chkBRasterZufallPosX.Checked && chkBRasterZufallPosY.Checked) Bilddaten[BD.SchrittzahlGesamt] = Bilddaten[BD.SchrittzahlX] * Bilddaten[BD.ZufallSchrittY];
+			if (chkBRasterZufallPosX.Checked && chkBRasterZufallPosY.Checked) Bilddaten[BD.SchrittzahlGesamt] = Bilddaten[BD.ZufallSchrittX] * Bilddaten[BD.ZufallSchrittY];
 			// Auswertung
 			StatusBarZeigen(1);
 		}
 		private void nUDRasterZahlX_ValueChanged(object sender, System.EventArgs e)
 		{
-			Bilddaten[(int) Bi.PRasterZahlX] = (int) nUDRasterZahlX.Value;
+			Bilddaten[BD.SchrittzahlX] = (int) nUDRasterZahlX.Value;
 		}
 		private void nUDRasterZahlY_ValueChanged(object sender, System.EventArgs e)
 		{
-			Bilddaten[(int) Bi.PRasterZahlY] = (int) nUDRasterZahlY.Value;
+			Bilddaten[BD.SchrittzahlY] = (int) nUDRasterZahlY.Value;
 		}
 		private void nUDRasterDXVon_ValueChanged_1(object sender, System.EventArgs e)
 		{
@@ -459,7 +459,7 @@ namespace ZALVELIN
 			bFarbtabelleChanged = true;
 			BilddatenUebernehmen();
 			// Zahl der Wiederholungen muss von der Rasterbreite abhängig sein
-			nUDRasterZahlX.Value = Bilddaten[(int) Bi.PRasterZahlX] = (int) Math.Ceiling(Bilddaten[(int) Bi.PhasterBreite] / nUDRasterDXVon.Value);
+			nUDRasterZahlX.Value = Bilddaten[BD.SchrittzahlX] = (int) Math.Ceiling(Bilddaten[BD.BildBreite] / nUDRasterDXVon.Value);
 			RasterZahl(0);
 		}
 		private void trBRasterDXVon_ValueChanged(object sender, System.EventArgs e)
@@ -546,7 +546,7 @@ namespace ZALVELIN
 			bFarbtabelleChanged = true;
 			BilddatenUebernehmen();
 			// Zahl der Wiederholungen muss von der Rasterbreite abhängig sein
-			nUDRasterZahlY.Value = Bilddaten[(int) Bi.PRasterZahlY] = (int) Math.Ceiling(Bilddaten[(int) Bi.PhasterHoehe] / nUDRasterDYVon.Value);
+			nUDRasterZahlY.Value = Bilddaten[BD.SchrittzahlY] = (int) Math.Ceiling(Bilddaten[BD.BildHoehe] / nUDRasterDYVon.Value);
 			RasterZahl(0);
 		}
 		private void trBRasterDYVon_ValueChanged(object sender, System.EventArgs e)
@@ -612,13 +612,13 @@ namespace ZALVELIN
 		{
 			// When random X positions are switched on, they start with the current number of grid
 			// columns.
-			if (chkBRasterZufallPosX.Checked) nUDRasterZufallPosX.Value = Bilddaten[(int) Bi.PRasterZahlX];
+			if (chkBRasterZufallPosX.Checked) nUDRasterZufallPosX.Value = Bilddaten[BD.SchrittzahlX];
 			RasterZahl(0);
 			InitTabControlRaster();
 		}
 		private void chkBZufallPosY_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (chkBRasterZufallPosY.Checked) nUDRasterZufallPosY.Value = Bilddaten[(int) Bi.PRasterZahlY];
+			if (chkBRasterZufallPosY.Checked) nUDRasterZufallPosY.Value = Bilddaten[BD.SchrittzahlY];
 			RasterZahl(0);
 			InitTabControlRaster();
 		}
@@ -628,7 +628,7 @@ namespace ZALVELIN
 			// The bar and the spinner share the same full value here, with no splitting into
 			// hundreds.
 			trBRasterZufallPosX.Value = (int) nUDRasterZufallPosX.Value;
-			Bilddaten[(int) Bi.PRasterZufallPosX] = (int) nUDRasterZufallPosX.Value;
+			Bilddaten[BD.ZufallSchrittX] = (int) nUDRasterZufallPosX.Value;
 			RasterZahl(0);
 		}
 		private void trBRasterZufallPosX_ValueChanged(object sender, System.EventArgs e)
@@ -639,7 +639,7 @@ namespace ZALVELIN
 		{
 			if (!bEreignisOK) return;
 			trBRasterZufallPosY.Value = (int) nUDRasterZufallPosY.Value;
-			Bilddaten[(int) Bi.PRasterZufallPosY] = (int) nUDRasterZufallPosY.Value;
+			Bilddaten[BD.ZufallSchrittY] = (int) nUDRasterZufallPosY.Value;
 			RasterZahl(0);
 		}
 		private void trBRasterZufallPosY_ValueChanged(object sender, System.EventArgs e)

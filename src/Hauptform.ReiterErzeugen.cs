@@ -235,40 +235,40 @@ namespace ZALVELIN
 
         private void chkBErzeugenSichtbar_CheckedChanged(object sender, EventArgs e)
         {
-            // Slot 16 and the lead-border choice also mark the colour table as changed, unlike
+            // okErzeugenSichtbar and the lead-border choice also mark the colour table as changed, unlike
             // most other options.
             if (chkBErzeugenSichtbar.Checked)
-                Bilddaten[16] = 1;
+                Bilddaten[BD.okErzeugenSichtbar] = 1;
             else
-                Bilddaten[16] = 0;
+                Bilddaten[BD.okErzeugenSichtbar] = 0;
             bFarbtabelleChanged = true;
         }
 
         private void chkBErzeugenImFarbbereich_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[62] = chkBErzeugenImFarbbereich.Checked ? 1 : 0;
+            Bilddaten[BD.okErzeugenImFarbbereich] = chkBErzeugenImFarbbereich.Checked ? 1 : 0;
         }
 
         private void chkBErzeugenEinzelElement_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[51] = chkBErzeugenEinzelElement.Checked ? 1 : 0;
+            Bilddaten[BD.okEinzelElement] = chkBErzeugenEinzelElement.Checked ? 1 : 0;
             InitTabControlErzeugen();
             if (chkBErzeugenEinzelElement.Checked)
             {
                 this.Cursor = Cursors.WaitCursor;
-                // The mask bitmap takes the element size from slots 7 and 8; the previous bitmap
+                // The mask bitmap takes the element size from ElementbreiteVon and ElementhoeheVon; the previous bitmap
                 // in bmpElement is replaced without being disposed here.
-                bmpElement = new Bitmap(Bilddaten[7], Bilddaten[8]);
+                bmpElement = new Bitmap(Bilddaten[BD.ElementbreiteVon], Bilddaten[BD.ElementhoeheVon]);
                 Graphics GrafikMaske = Graphics.FromImage(bmpElement);
-                // Slot 45 is 1 when the pattern option is chosen and 0 for the empty field, so the
+                // okMusterVerwenden is 1 when the pattern option is chosen and 0 for the empty field, so the
                 // mask is either drawn from imgMuster or cleared to a half-transparent grey.
-                if (Bilddaten[45] != 0)
+                if (Bilddaten[BD.okMusterVerwenden] != 0)
                 {
                     GrafikMaske.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                    // Copies the source rectangle at offset (slot 107, slot 108) with size (slot
-                    // 41, slot 42) from imgMuster, scaled to fill the whole element size.
-                    GrafikMaske.DrawImage(imgMuster, new Rectangle(0, 0, Bilddaten[7], Bilddaten[8]), new Rectangle(Bilddaten[107],
-                        Bilddaten[108], Bilddaten[41], Bilddaten[42]), GraphicsUnit.Pixel); // imgMuster zeichnen
+                    // Copies the source rectangle at offset (MusterPosX, MusterPosY) with size
+                    // (MusterBitsX, MusterBitsY) from imgMuster, scaled to fill the whole element size.
+                    GrafikMaske.DrawImage(imgMuster, new Rectangle(0, 0, Bilddaten[BD.ElementbreiteVon], Bilddaten[BD.ElementhoeheVon]), new Rectangle(Bilddaten[BD.MusterPosX],
+                        Bilddaten[BD.MusterPosY], Bilddaten[BD.MusterBitsX], Bilddaten[BD.MusterBitsY]), GraphicsUnit.Pixel); // imgMuster zeichnen
                 }
                 else
                     GrafikMaske.Clear(Color.FromArgb(128, 128, 128, 128)); // Maske mit Leerfeld vorbereiten
@@ -291,7 +291,7 @@ namespace ZALVELIN
             else
             {
                 // Unchecking disposes the bitmap but leaves the reference set, so later code must
-                // not draw with bmpElement while slot 51 is 0.
+                // not draw with bmpElement while okEinzelElement is 0.
                 if (bmpElement != null)
                     bmpElement.Dispose();
             }
@@ -299,109 +299,109 @@ namespace ZALVELIN
 
         private void chkBErzeugenUeberlagern_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[81] = chkBErzeugenUeberlagern.Checked ? 1 : 0;
+            Bilddaten[BD.okErzeugenUeberlagern] = chkBErzeugenUeberlagern.Checked ? 1 : 0;
         }
 
         private void chkBErzeugenDrehen_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[91] = chkBErzeugenDrehen.Checked ? 1 : 0;
+            Bilddaten[BD.okErzeugenDrehen] = chkBErzeugenDrehen.Checked ? 1 : 0;
         }
 
         private void chkBErzeugenTransparenz_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[96] = chkBErzeugenTransparenz.Checked ? 1 : 0;
+            Bilddaten[BD.okErzeugenTransparenz] = chkBErzeugenTransparenz.Checked ? 1 : 0;
         }
 
         private void InitTabControlMischer()
         {
-            // Slot 77 is computed from the old slot 78 before slot 78 is refreshed from the track
-            // bar. Callers set slot 78 first, so both reads see the same value; reordering these
+            // MischanteilElement is computed from the old MischanteilZufallsfarbe before that is
+            // refreshed from the track bar. Callers set it first, so both reads see the same value; reordering these
             // two lines would make the element share lag one change behind.
-            Bilddaten[77] = (100 - Bilddaten[78]);
-            Bilddaten[78] = trBMischerMischgradEZ.Value;
-            lblMischerElementanteil.Text = Bilddaten[77].ToString().PadLeft(3) + "%";
-            lblMischerFarbanteil.Text = Bilddaten[78].ToString().PadLeft(3) + "%";
+            Bilddaten[BD.MischanteilElement] = (100 - Bilddaten[BD.MischanteilZufallsfarbe]);
+            Bilddaten[BD.MischanteilZufallsfarbe] = trBMischerMischgradEZ.Value;
+            lblMischerElementanteil.Text = Bilddaten[BD.MischanteilElement].ToString().PadLeft(3) + "%";
+            lblMischerFarbanteil.Text = Bilddaten[BD.MischanteilZufallsfarbe].ToString().PadLeft(3) + "%";
             // The shares are stored as fractions of 1, e.g. a mix grade of 30 gives element 0.70
             // and random colour 0.30, so each pair sums to 1.
-            Mischanteil[(int)MA.MischanteilElementfarbe] = (float)Bilddaten[77] / 100;
-            Mischanteil[(int)MA.MischanteilZufallsfarbe] = (float)Bilddaten[78] / 100;
+            Mischanteil[(int)MA.MischanteilElementfarbe] = (float)Bilddaten[BD.MischanteilElement] / 100;
+            Mischanteil[(int)MA.MischanteilZufallsfarbe] = (float)Bilddaten[BD.MischanteilZufallsfarbe] / 100;
 
-            // Background and element-colour shares complement each other the same way: slot 80 =
-            // 25 gives 75% background.
-            Bilddaten[79] = (100 - Bilddaten[80]);
-            lblMischerHintergrundanteil.Text = Bilddaten[79].ToString().PadLeft(3) + "%";
-            lblMischerElementFarbanteil.Text = Bilddaten[80].ToString().PadLeft(3) + "%";
-            Mischanteil[(int)MA.MischanteilHintergrund] = (float)Bilddaten[79] / 100;
-            Mischanteil[(int)MA.MischanteilMischerEZ] = (float)Bilddaten[80] / 100;
+            // Background and element-colour shares complement each other the same way: MischanteilMischerEZ
+            // = 25 gives 75% background.
+            Bilddaten[BD.MischanteilHintergrund] = (100 - Bilddaten[BD.MischanteilMischerEZ]);
+            lblMischerHintergrundanteil.Text = Bilddaten[BD.MischanteilHintergrund].ToString().PadLeft(3) + "%";
+            lblMischerElementFarbanteil.Text = Bilddaten[BD.MischanteilMischerEZ].ToString().PadLeft(3) + "%";
+            Mischanteil[(int)MA.MischanteilHintergrund] = (float)Bilddaten[BD.MischanteilHintergrund] / 100;
+            Mischanteil[(int)MA.MischanteilMischerEZ] = (float)Bilddaten[BD.MischanteilMischerEZ] / 100;
         }
 
         private void rBtnMischerMuster_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[45] = rBtnMischerMuster.Checked ? 1 : 0;
-            rBtnMischerMuster.BackColor = Bilddaten[45] == 1 ? Color.Yellow : Color.IndianRed;
+            Bilddaten[BD.okMusterVerwenden] = rBtnMischerMuster.Checked ? 1 : 0;
+            rBtnMischerMuster.BackColor = Bilddaten[BD.okMusterVerwenden] == 1 ? Color.Yellow : Color.IndianRed;
         }
 
         private void rBtnMischerLeerfeld_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[45] = rBtnMischerLeerfeld.Checked ? 0 : 1;
+            Bilddaten[BD.okMusterVerwenden] = rBtnMischerLeerfeld.Checked ? 0 : 1;
         }
 
         private void chkBMischerZufallsfarbeInvertieren_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[74] = chkBMischerZufallsfarbeInvertieren.Checked ? 1 : 0;
+            Bilddaten[BD.okZufallsfarbeInvertieren] = chkBMischerZufallsfarbeInvertieren.Checked ? 1 : 0;
         }
 
         private void chkBMischerModulator_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[82] = chkBMischerModulator.Checked ? 1 : 0;
-            chkBMischerModulator.BackColor = Bilddaten[82] == 1 ? Color.Yellow : Color.IndianRed;
+            Bilddaten[BD.okModulieren] = chkBMischerModulator.Checked ? 1 : 0;
+            chkBMischerModulator.BackColor = Bilddaten[BD.okModulieren] == 1 ? Color.Yellow : Color.IndianRed;
         }
 
         private void chkBMischerModulatorErgebnisInvertieren_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[83] = chkBMischerModulatorErgebnisInvertieren.Checked ? 1 : 0;
+            Bilddaten[BD.okModulatorErgebnisInvertieren] = chkBMischerModulatorErgebnisInvertieren.Checked ? 1 : 0;
         }
 
         private void chkBMischerMischfarbeEZInvertieren_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[75] = chkBMischerMischfarbeEZInvertieren.Checked ? 1 : 0;
+            Bilddaten[BD.okElementZufallsfarbeInvertieren] = chkBMischerMischfarbeEZInvertieren.Checked ? 1 : 0;
         }
 
         private void chkBMischerHintergrundfarbeInvertieren_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[72] = chkBMischerHintergrundfarbeInvertieren.Checked ? 1 : 0;
+            Bilddaten[BD.okHintergrundfarbeInvertieren] = chkBMischerHintergrundfarbeInvertieren.Checked ? 1 : 0;
         }
 
         private void trBMischerMischgradEZ_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[78] = trBMischerMischgradEZ.Value;
+            Bilddaten[BD.MischanteilZufallsfarbe] = trBMischerMischgradEZ.Value;
             InitTabControlMischer();
         }
 
         private void trBMischerMischgradEZH_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[80] = trBMischerMischgradEZH.Value;
+            Bilddaten[BD.MischanteilMischerEZ] = trBMischerMischgradEZH.Value;
             InitTabControlMischer();
         }
 
         private void chkBMischerErgebnisfarbeInvertieren_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[76] = chkBMischerErgebnisfarbeInvertieren.Checked ? 1 : 0;
+            Bilddaten[BD.okErgebnisfarbeInvertieren] = chkBMischerErgebnisfarbeInvertieren.Checked ? 1 : 0;
         }
 
         private void dUDModulatorVordergrund_SelectedItemChanged(object sender, EventArgs e)
         {
-            Bilddaten[85] = dUDModulatorVordergrund.SelectedIndex;
+            Bilddaten[BD.ModulatorFarbe1] = dUDModulatorVordergrund.SelectedIndex;
         }
 
         private void dUDModulatorHintergrund_SelectedItemChanged(object sender, EventArgs e)
         {
-            Bilddaten[86] = dUDModulatorHintergrund.SelectedIndex;
+            Bilddaten[BD.ModulatorFarbe2] = dUDModulatorHintergrund.SelectedIndex;
         }
 
         private void dUDModulatorSteuerung_SelectedItemChanged(object sender, EventArgs e)
         {
-            Bilddaten[87] = dUDModulatorSteuerung.SelectedIndex;
+            Bilddaten[BD.ModulatorSteuerfarbe] = dUDModulatorSteuerung.SelectedIndex;
         }
         private void InitTabControlModulator()
         {
@@ -412,38 +412,38 @@ namespace ZALVELIN
 
         private void chkBModulatorFarbe1Zufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[88] = chkBModulatorFarbe1Zufall.Checked ? 1 : 0;
+            Bilddaten[BD.okModulatorVordergrundZufall] = chkBModulatorFarbe1Zufall.Checked ? 1 : 0;
         }
 
         private void chkBModulatorFarbe2Zufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[89] = chkBModulatorFarbe2Zufall.Checked ? 1 : 0;
+            Bilddaten[BD.okModulatorHintergrundZufall] = chkBModulatorFarbe2Zufall.Checked ? 1 : 0;
         }
 
         private void chkBModulatorSteuerfarbeZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[90] = chkBModulatorSteuerfarbeZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okModulatorSteuerfarbeZufall] = chkBModulatorSteuerfarbeZufall.Checked ? 1 : 0;
         }
 
         private void InitTabControlDrehen()
         {
-            // Enforces from <= to for the angle range, then caps the step (slot 94) at the range
+            // Enforces from <= to for the angle range, then caps the step (DrehenWinkelDelta) at the range
             // width. With from 30 and to 90 a step of 100 becomes 60.
-            if (Bilddaten[93] < Bilddaten[92])
-                Bilddaten[93] = Bilddaten[92];
-            if (Bilddaten[92] > Bilddaten[93])
-                Bilddaten[92] = Bilddaten[93];
-            int iAWKD = Bilddaten[93] - Bilddaten[92]; // Winkelbereichsdifferenz
-            if (Bilddaten[94] > iAWKD)
-                Bilddaten[94] = iAWKD;
+            if (Bilddaten[BD.DrehenWinkelBis] < Bilddaten[BD.DrehenWinkelVon])
+                Bilddaten[BD.DrehenWinkelBis] = Bilddaten[BD.DrehenWinkelVon];
+            if (Bilddaten[BD.DrehenWinkelVon] > Bilddaten[BD.DrehenWinkelBis])
+                Bilddaten[BD.DrehenWinkelVon] = Bilddaten[BD.DrehenWinkelBis];
+            int iAWKD = Bilddaten[BD.DrehenWinkelBis] - Bilddaten[BD.DrehenWinkelVon]; // Winkelbereichsdifferenz
+            if (Bilddaten[BD.DrehenWinkelDelta] > iAWKD)
+                Bilddaten[BD.DrehenWinkelDelta] = iAWKD;
             // Clearing bEreignisOK stops the value-changed handlers from writing back into the
             // table and re-entering this method while the controls are filled.
             bEreignisOK = false;
             // Track bar Value throws when outside Minimum..Maximum, so the table values must
             // already lie in the designer ranges.
-            trBDrehenWinkelVon.Value = Bilddaten[92];
-            trBDrehenWinkelBis.Value = Bilddaten[93];
-            trBDrehenWinkelDelta.Value = Bilddaten[94];
+            trBDrehenWinkelVon.Value = Bilddaten[BD.DrehenWinkelVon];
+            trBDrehenWinkelBis.Value = Bilddaten[BD.DrehenWinkelBis];
+            trBDrehenWinkelDelta.Value = Bilddaten[BD.DrehenWinkelDelta];
             nUDDrehenWinkelVon.Value = trBDrehenWinkelVon.Value;
             nUDDrehenWinkelBis.Value = trBDrehenWinkelBis.Value;
             nUDDrehenWinkelDelta.Value = trBDrehenWinkelDelta.Value;
@@ -454,9 +454,9 @@ namespace ZALVELIN
         {
             if (bEreignisOK)
             {
-                Bilddaten[92] = trBDrehenWinkelVon.Value;
-                if (Bilddaten[93] < Bilddaten[92])
-                    Bilddaten[93] = Bilddaten[92];
+                Bilddaten[BD.DrehenWinkelVon] = trBDrehenWinkelVon.Value;
+                if (Bilddaten[BD.DrehenWinkelBis] < Bilddaten[BD.DrehenWinkelVon])
+                    Bilddaten[BD.DrehenWinkelBis] = Bilddaten[BD.DrehenWinkelVon];
                 nUDDrehenWinkelVon.Value = trBDrehenWinkelVon.Value;
                 // Rebuilds all angle controls so the other bound and the step stay consistent
                 // after one bound moves.
@@ -478,9 +478,9 @@ namespace ZALVELIN
         {
             if (bEreignisOK)
             {
-                Bilddaten[93] = trBDrehenWinkelBis.Value;
-                if (Bilddaten[92] > Bilddaten[93])
-                    Bilddaten[92] = Bilddaten[93];
+                Bilddaten[BD.DrehenWinkelBis] = trBDrehenWinkelBis.Value;
+                if (Bilddaten[BD.DrehenWinkelVon] > Bilddaten[BD.DrehenWinkelBis])
+                    Bilddaten[BD.DrehenWinkelVon] = Bilddaten[BD.DrehenWinkelBis];
                 nUDDrehenWinkelBis.Value = trBDrehenWinkelBis.Value;
                 InitTabControlDrehen();
             }
@@ -498,7 +498,7 @@ namespace ZALVELIN
         {
             if (bEreignisOK)
             {
-                Bilddaten[94] = trBDrehenWinkelDelta.Value;
+                Bilddaten[BD.DrehenWinkelDelta] = trBDrehenWinkelDelta.Value;
                 nUDDrehenWinkelDelta.Value = trBDrehenWinkelDelta.Value;
                 InitTabControlDrehen();
             }
@@ -513,7 +513,7 @@ namespace ZALVELIN
         }
         private void chkBDrehenWinkelZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[95] = chkBDrehenWinkelZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okDrehenWinkelZufall] = chkBDrehenWinkelZufall.Checked ? 1 : 0;
         }
 
         private void InitTabControlTransparenz()
@@ -525,73 +525,73 @@ namespace ZALVELIN
 
         private void trBTransparenzGesamtTransparenz_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[97] = trBTransparenzGesamtTransparenz.Value;
-            lblTransparenzGesamtTransparenzWert.Text = Bilddaten[97].ToString().PadLeft(3) + "%";
+            Bilddaten[BD.TransparenzGesamt] = trBTransparenzGesamtTransparenz.Value;
+            lblTransparenzGesamtTransparenzWert.Text = Bilddaten[BD.TransparenzGesamt].ToString().PadLeft(3) + "%";
         }
 
         private void trBTransparenzMusterAlpha_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[98] = trBTransparenzMusterAlpha.Value;
-            lblTransparenzMusterAlphaWert.Text = Bilddaten[98].ToString().PadLeft(3) + "%";
+            Bilddaten[BD.TransparenzMusterAlpha] = trBTransparenzMusterAlpha.Value;
+            lblTransparenzMusterAlphaWert.Text = Bilddaten[BD.TransparenzMusterAlpha].ToString().PadLeft(3) + "%";
         }
 
         private void chkBTransparenzMusterAlphaInvertiert_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[100] = chkBTransparenzMusterAlphaInvertiert.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterAlphaInvertieren] = chkBTransparenzMusterAlphaInvertiert.Checked ? 1 : 0;
         }
 
         private void trBTransparenzMusterHelligkeit_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[99] = trBTransparenzMusterHelligkeit.Value;
-            lblTransparenzMusterHelligkeitWert.Text = Bilddaten[99].ToString().PadLeft(3) + "%";
+            Bilddaten[BD.TransparenzMusterHelligkeit] = trBTransparenzMusterHelligkeit.Value;
+            lblTransparenzMusterHelligkeitWert.Text = Bilddaten[BD.TransparenzMusterHelligkeit].ToString().PadLeft(3) + "%";
         }
 
         private void chkBTransparenzMusterHelligkeitInvertiert_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[101] = chkBTransparenzMusterHelligkeitInvertiert.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterHelligkeitInvertieren] = chkBTransparenzMusterHelligkeitInvertiert.Checked ? 1 : 0;
         }
 
         private void chkBTransparenzGesamtTransparenzZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[102] = chkBTransparenzGesamtTransparenzZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzGesamtZufall] = chkBTransparenzGesamtTransparenzZufall.Checked ? 1 : 0;
         }
 
         private void chkBTransparenzMusterAlphaZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[103] = chkBTransparenzMusterAlphaZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterAlphaZufall] = chkBTransparenzMusterAlphaZufall.Checked ? 1 : 0;
         }
 
         private void chkBTransparenzMusterHelligkeitZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[104] = chkBTransparenzMusterHelligkeitZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterHelligkeitZufall] = chkBTransparenzMusterHelligkeitZufall.Checked ? 1 : 0;
         }
 
         private void chkBTransparenzMusterAlphaInvertiertZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[105] = chkBTransparenzMusterAlphaInvertiertZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterAlphaInvertierenZufall] = chkBTransparenzMusterAlphaInvertiertZufall.Checked ? 1 : 0;
         }
 
         private void chkBTransparenzMusterHelligkeitInvertiertZufall_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[106] = chkBTransparenzMusterHelligkeitInvertiertZufall.Checked ? 1 : 0;
+            Bilddaten[BD.okTransparenzMusterHelligkeitInvertierenZufall] = chkBTransparenzMusterHelligkeitInvertiertZufall.Checked ? 1 : 0;
         }
 
         private void nUDErzeugenElementGriffX_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[70] = (int)nUDErzeugenElementGriffX.Value;
+            Bilddaten[BD.ElementgriffXnUD] = (int)nUDErzeugenElementGriffX.Value;
             trBErzeugenElementGriffX.Value = (int)nUDErzeugenElementGriffX.Value;
-            // In free anchor mode (slot 58 = 5) the anchor position in slots 64/65 follows the X/Y
-            // values immediately; in the fixed modes they are only stored in 70/71.
-            if (Bilddaten[58] == 5) // rBtnElementgriffXY
-                Bilddaten[64] = Bilddaten[70];
+            // In free anchor mode (ElementgriffModus = 5) the anchor position in ElementgriffX/Y follows
+            // the X/Y values immediately; in the fixed modes they are only stored in ElementgriffX/YnUD.
+            if (Bilddaten[BD.ElementgriffModus] == 5) // rBtnElementgriffXY
+                Bilddaten[BD.ElementgriffX] = Bilddaten[BD.ElementgriffXnUD];
         }
 
         private void nUDErzeugenElementGriffY_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[71] = (int)nUDErzeugenElementGriffY.Value;
+            Bilddaten[BD.ElementgriffYnUD] = (int)nUDErzeugenElementGriffY.Value;
             trBErzeugenElementGriffY.Value = (int)nUDErzeugenElementGriffY.Value;
-            if (Bilddaten[58] == 5) // rBtnElementgriffXY
-                Bilddaten[65] = Bilddaten[71];
+            if (Bilddaten[BD.ElementgriffModus] == 5) // rBtnElementgriffXY
+                Bilddaten[BD.ElementgriffY] = Bilddaten[BD.ElementgriffYnUD];
         }
 
         private void trBErzeugenElementGriffX_ValueChanged(object sender, EventArgs e)
@@ -607,11 +607,11 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffMitte.Checked)
             {
-                Bilddaten[58] = 0;
+                Bilddaten[BD.ElementgriffModus] = 0;
                 // Anchor position is given in percent of the element: 50/50 is the centre, 0/0 top
                 // left, 100/100 bottom right.
-                Bilddaten[64] = 50;
-                Bilddaten[65] = 50;
+                Bilddaten[BD.ElementgriffX] = 50;
+                Bilddaten[BD.ElementgriffY] = 50;
             }
         }
 
@@ -619,9 +619,9 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffLinksOben.Checked)
             {
-                Bilddaten[58] = 1;
-                Bilddaten[64] = 0;
-                Bilddaten[65] = 0;
+                Bilddaten[BD.ElementgriffModus] = 1;
+                Bilddaten[BD.ElementgriffX] = 0;
+                Bilddaten[BD.ElementgriffY] = 0;
             }
         }
 
@@ -629,9 +629,9 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffRechtsOben.Checked)
             {
-                Bilddaten[58] = 2;
-                Bilddaten[64] = 100;
-                Bilddaten[65] = 0;
+                Bilddaten[BD.ElementgriffModus] = 2;
+                Bilddaten[BD.ElementgriffX] = 100;
+                Bilddaten[BD.ElementgriffY] = 0;
             }
         }
 
@@ -639,9 +639,9 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffLinksUnten.Checked)
             {
-                Bilddaten[58] = 3;
-                Bilddaten[64] = 0;
-                Bilddaten[65] = 100;
+                Bilddaten[BD.ElementgriffModus] = 3;
+                Bilddaten[BD.ElementgriffX] = 0;
+                Bilddaten[BD.ElementgriffY] = 100;
             }
         }
 
@@ -649,14 +649,14 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffRechtsUnten.Checked)
             {
-                Bilddaten[58] = 4;
-                Bilddaten[64] = 100;
-                Bilddaten[65] = 100;
+                Bilddaten[BD.ElementgriffModus] = 4;
+                Bilddaten[BD.ElementgriffX] = 100;
+                Bilddaten[BD.ElementgriffY] = 100;
             }
         }
 
         /// <summary>
-        /// Slots 64/65 are overwritten with the free values even when this button is being
+        /// ElementgriffX/Y are overwritten with the free values even when this button is being
         /// unchecked; the newly checked button's handler may run before or after, so its own values
         /// can be lost depending on event order.
         /// </summary>
@@ -664,10 +664,10 @@ namespace ZALVELIN
         {
             if (rBtnElementgriffXY.Checked)
             {
-                Bilddaten[58] = 5;
+                Bilddaten[BD.ElementgriffModus] = 5;
             }
-            Bilddaten[64] = Bilddaten[70];
-            Bilddaten[65] = Bilddaten[71];
+            Bilddaten[BD.ElementgriffX] = Bilddaten[BD.ElementgriffXnUD];
+            Bilddaten[BD.ElementgriffY] = Bilddaten[BD.ElementgriffYnUD];
         }
 
         /// <summary>
@@ -696,44 +696,44 @@ namespace ZALVELIN
                 case 0:
                     {
                         rBtnElementgriffMitte.Checked = true;
-                        Bilddaten[64] = 50;
-                        Bilddaten[65] = 50;
+                        Bilddaten[BD.ElementgriffX] = 50;
+                        Bilddaten[BD.ElementgriffY] = 50;
                         break;
                     }
                 case 1:
                     {
                         rBtnElementgriffLinksOben.Checked = true;
-                        Bilddaten[64] = 0;
-                        Bilddaten[65] = 0;
+                        Bilddaten[BD.ElementgriffX] = 0;
+                        Bilddaten[BD.ElementgriffY] = 0;
                         break;
                     }
                 case 2:
                     {
                         rBtnElementgriffRechtsOben.Checked
                             = true;
-                        Bilddaten[64] = 100;
-                        Bilddaten[65] = 0;
+                        Bilddaten[BD.ElementgriffX] = 100;
+                        Bilddaten[BD.ElementgriffY] = 0;
                         break;
                     }
                 case 3:
                     {
                         rBtnElementgriffLinksUnten.Checked = true;
-                        Bilddaten[64] = 0;
-                        Bilddaten[65] = 100;
+                        Bilddaten[BD.ElementgriffX] = 0;
+                        Bilddaten[BD.ElementgriffY] = 100;
                         break;
                     }
                 case 4:
                     {
                         rBtnElementgriffRechtsUnten.Checked = true;
-                        Bilddaten[64] = 100;
-                        Bilddaten[65] = 100;
+                        Bilddaten[BD.ElementgriffX] = 100;
+                        Bilddaten[BD.ElementgriffY] = 100;
                         break;
                     }
                 case 5:
                     {
                         rBtnElementgriffXY.Checked = true;
-                        Bilddaten[64] = Bilddaten[70];
-                        Bilddaten[65] = Bilddaten[71];
+                        Bilddaten[BD.ElementgriffX] = Bilddaten[BD.ElementgriffXnUD];
+                        Bilddaten[BD.ElementgriffY] = Bilddaten[BD.ElementgriffYnUD];
                         break;
                     }
                 default:
@@ -746,64 +746,64 @@ namespace ZALVELIN
         {
             // Both lead-border buttons set the flag, since either fires when the choice moves.
             if (rBtnBleistegOhne.Checked)
-                Bilddaten[15] = 0;
+                Bilddaten[BD.okBleistegSetzen] = 0;
             bFarbtabelleChanged = true;
         }
 
         private void rBtnErzeugenBleistegMit_CheckedChanged(object sender, EventArgs e)
         {
             if (rBtnBleistegMit.Checked)
-                Bilddaten[15] = 1;
+                Bilddaten[BD.okBleistegSetzen] = 1;
             bFarbtabelleChanged = true;
         }
 
         private void chkBBleistegOben_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[56] = chkBBleistegOben.Checked ? 1 : 0;
+            Bilddaten[BD.okBleistegOben] = chkBBleistegOben.Checked ? 1 : 0;
         }
 
         private void chkBBleistegLinks_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[54] = chkBBleistegLinks.Checked ? 1 : 0;
+            Bilddaten[BD.okBleistegLinks] = chkBBleistegLinks.Checked ? 1 : 0;
         }
 
         private void chkBBleistegRechts_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[55] = chkBBleistegRechts.Checked ? 1 : 0;
+            Bilddaten[BD.okBleistegRechts] = chkBBleistegRechts.Checked ? 1 : 0;
         }
 
         private void chkBBleistegUnten_CheckedChanged(object sender, EventArgs e)
         {
-            Bilddaten[57] = chkBBleistegUnten.Checked ? 1 : 0;
+            Bilddaten[BD.okBleistegUnten] = chkBBleistegUnten.Checked ? 1 : 0;
         }
 
         private void nUDtPNeuBildbreite_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[46] = (int)nUDtPNeuBildbreite.Value;
+            Bilddaten[BD.NeuesBildBreite] = (int)nUDtPNeuBildbreite.Value;
             NeuesBildSpeicherbedarf();
         }
 
         private void nUDtPNeuBildhoehe_ValueChanged(object sender, EventArgs e)
         {
-            Bilddaten[47] = (int)nUDtPNeuBildhoehe.Value;
+            Bilddaten[BD.NeuesBildHoehe] = (int)nUDtPNeuBildhoehe.Value;
             NeuesBildSpeicherbedarf();
         }
         private int NeuesBildSpeicherbedarf()
         {
             // Three bytes per pixel in KB, e.g. 1920 x 1080 gives 6075. The product overflows int
             // above about 715 million pixels.
-            int iSBF = Bilddaten[46] * Bilddaten[47] * 3 / 1024; // Speicherbedarf in Kbyte
+            int iSBF = Bilddaten[BD.NeuesBildBreite] * Bilddaten[BD.NeuesBildHoehe] * 3 / 1024; // Speicherbedarf in Kbyte
             lbltPNeuSpeicherbedarf.Text = iSBF.ToString();
             // Scales the preview label to fit 100 pixels on its longer side, keeping the aspect
             // ratio, e.g. 400 x 200 gives 100 x 50. A zero width or height divides by zero here.
             int iPBI = 100, iPBH = 100;
-            if (Bilddaten[46] >= Bilddaten[47])
-                iPBH = (iPBI * Bilddaten[47]) / Bilddaten[46];
+            if (Bilddaten[BD.NeuesBildBreite] >= Bilddaten[BD.NeuesBildHoehe])
+                iPBH = (iPBI * Bilddaten[BD.NeuesBildHoehe]) / Bilddaten[BD.NeuesBildBreite];
             else
-                iPBI = (iPBH * Bilddaten[46]) / Bilddaten[47];
+                iPBI = (iPBH * Bilddaten[BD.NeuesBildBreite]) / Bilddaten[BD.NeuesBildHoehe];
             lbltPNeuFarbe.Width = iPBI;
             lbltPNeuFarbe.Height = iPBH;
-            Bilddaten[59] = iSBF;
+            Bilddaten[BD.Bildspeicherbedarf] = iSBF;
             return iSBF;
         }
 
@@ -812,21 +812,21 @@ namespace ZALVELIN
             // The box stores the value and updates the preview; the track bar handler only writes
             // back into the box, which ends the loop because an unchanged value fires no event.
             trBtPNeuHFRot.Value = (int)nUDtPNeuHFRot.Value;
-            Bilddaten[48] = (int)nUDtPNeuHFRot.Value;
+            Bilddaten[BD.NeuesBildRot] = (int)nUDtPNeuHFRot.Value;
             BildNeuFarbeZeigen();
         }
 
         private void nUDtPNeuHFGruen_ValueChanged(object sender, EventArgs e)
         {
             trBtPNeuHFGruen.Value = (int)nUDtPNeuHFGruen.Value;
-            Bilddaten[49] = (int)nUDtPNeuHFGruen.Value;
+            Bilddaten[BD.NeuesBildGruen] = (int)nUDtPNeuHFGruen.Value;
             BildNeuFarbeZeigen();
         }
 
         private void nUDtPNeuHFBlau_ValueChanged(object sender, EventArgs e)
         {
             trBtPNeuHFBlau.Value = (int)nUDtPNeuHFBlau.Value;
-            Bilddaten[50] = (int)nUDtPNeuHFBlau.Value;
+            Bilddaten[BD.NeuesBildBlau] = (int)nUDtPNeuHFBlau.Value;
             BildNeuFarbeZeigen();
         }
 

@@ -20,7 +20,7 @@ namespace ZALVELIN
 			FarbenUebernehmen();
 			LeereMusterBitMap();
 			BilddatenUebernehmen();
-			Bilddaten[62] = chkBErzeugenImFarbbereich.Checked ? 1 : 0;
+			Bilddaten[BD.okErzeugenImFarbbereich] = chkBErzeugenImFarbbereich.Checked ? 1 : 0;
 			NeueDatei();
 			BilddatenUebergeben();
 		}
@@ -41,7 +41,7 @@ namespace ZALVELIN
 			}
 			strDomFensterName = "Domfenster";
 			strDomFensterDatei = "";
-			DomfensterSetzen(LeeresBild(Bilddaten[46], Bilddaten[47]));
+			DomfensterSetzen(LeeresBild(Bilddaten[BD.NeuesBildBreite], Bilddaten[BD.NeuesBildHoehe]));
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace ZALVELIN
 		{
 			Bitmap bmp = new Bitmap(Breite, Hoehe);
 			Graphics g = Graphics.FromImage(bmp);
-			g.Clear(Color.FromArgb(Bilddaten[48], Bilddaten[49], Bilddaten[50]));
+			g.Clear(Color.FromArgb(Bilddaten[BD.NeuesBildRot], Bilddaten[BD.NeuesBildGruen], Bilddaten[BD.NeuesBildBlau]));
 			g.Dispose();
 			return bmp;
 		}
@@ -62,9 +62,9 @@ namespace ZALVELIN
 		private void DomfensterSetzen(Bitmap bmp)
 		{
 			bmpBild = bmp;
-			Bilddaten[0] = bmp.Width;
-			Bilddaten[1] = bmp.Height;
-			Bilddaten[59] = Speicherbedarf(bmp.Width, bmp.Height);
+			Bilddaten[BD.BildBreite] = bmp.Width;
+			Bilddaten[BD.BildHoehe] = bmp.Height;
+			Bilddaten[BD.Bildspeicherbedarf] = Speicherbedarf(bmp.Width, bmp.Height);
 			bDomfensterChanged = false;
 			RasterZahl(1);
 			AnsichtWechseln(1);
@@ -83,10 +83,10 @@ namespace ZALVELIN
 			g.Dispose();
 			imgMuster = bmpMuster;
 			strDomMusterName = "Leerfeld";
-			Bilddaten[36] = Bilddaten[41] = bmpMuster.Width;
-			Bilddaten[37] = Bilddaten[42] = bmpMuster.Height;
-			Bilddaten[38] = Bilddaten[39] = 1;
-			Bilddaten[43] = Bilddaten[107] = Bilddaten[108] = 0;
+			Bilddaten[BD.MusterDateibreite] = Bilddaten[BD.MusterBitsX] = bmpMuster.Width;
+			Bilddaten[BD.MusterDateihoehe] = Bilddaten[BD.MusterBitsY] = bmpMuster.Height;
+			Bilddaten[BD.MusterzahlX] = Bilddaten[BD.MusterzahlY] = 1;
+			Bilddaten[BD.MusterNummer] = Bilddaten[BD.MusterPosX] = Bilddaten[BD.MusterPosY] = 0;
 			TabPageMusterAktuelleWerte();
 			ZeigeMusterInTabPage(0);
 			rBtnMischerLeerfeld.Checked = true;

@@ -246,10 +246,10 @@ namespace ZALVELIN
                mnuAnsichtDomfenster.Checked  = true;
                mnuAnsichtMusterdatei.Checked = false;
                tBSLAnsichtWechseln.Text      = "Muster zeigen";
-               picBild.Width                 = Bilddaten[0];
-               picBild.Height                = Bilddaten[1];
+               picBild.Width                 = Bilddaten[BD.BildBreite];
+               picBild.Height                = Bilddaten[BD.BildHoehe];
 
-               Bilddaten[44]                 = 1;
+               Bilddaten[BD.AnsichtNummer]                 = 1;
             }
             break;
             case(2):
@@ -259,10 +259,10 @@ namespace ZALVELIN
                mnuAnsichtDomfenster.Checked  = false;
                mnuAnsichtMusterdatei.Checked = true;
                tBSLAnsichtWechseln.Text      = "Bild zeigen";
-               picBild.Width                 = Bilddaten[36];
-               picBild.Height                = Bilddaten[37];
+               picBild.Width                 = Bilddaten[BD.MusterDateibreite];
+               picBild.Height                = Bilddaten[BD.MusterDateihoehe];
 
-               Bilddaten[44]                 = 2;
+               Bilddaten[BD.AnsichtNummer]                 = 2;
             }
             break;
         }
@@ -277,12 +277,12 @@ namespace ZALVELIN
              {
                 e.Graphics.DrawImage(bmpAnzeige, 0, 0);
 
-                // Bilddaten[44] holds the current view: 1 is the image and 2 is the pattern, as
+                // Bilddaten[BD.AnsichtNummer] holds the current view: 1 is the image and 2 is the pattern, as
                 // set by AnsichtWechseln. The floating element is drawn only on the image view
                 // while the mouse is over the box.
-                if((Bilddaten[44] == 1) && bMausEinzelBild && (bmpElement != null))
+                if((Bilddaten[BD.AnsichtNummer] == 1) && bMausEinzelBild && (bmpElement != null))
                 {
-                    e.Graphics.DrawImage(bmpElement, Bilddaten[52], Bilddaten[53]);
+                    e.Graphics.DrawImage(bmpElement, Bilddaten[BD.EinzelElementPosX], Bilddaten[BD.EinzelElementPosY]);
                 }
              }
              catch
@@ -297,14 +297,14 @@ namespace ZALVELIN
 
       private void picBild_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-         if((Bilddaten[44] == 1) && chkBErzeugenEinzelElement.Checked)
+         if((Bilddaten[BD.AnsichtNummer] == 1) && chkBErzeugenEinzelElement.Checked)
          {
             this.lblErzeugenEinzelElementXWert.Text = e.X.ToString().PadLeft(5);
             this.lblErzeugenEinzelElementYWert.Text = e.Y.ToString().PadLeft(5);
             // Click and double-click store the raw mouse position, without the percentage offset
             // that MouseMove subtracts.
-            Bilddaten[52]  = e.X;
-            Bilddaten[53]  = e.Y;
+            Bilddaten[BD.EinzelElementPosX]  = e.X;
+            Bilddaten[BD.EinzelElementPosY]  = e.Y;
             if(e.Button == MouseButtons.Right)
             {
                 BildErzeugen();
@@ -314,12 +314,12 @@ namespace ZALVELIN
 
       private void picBild_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-         if((Bilddaten[44] == 1) && chkBErzeugenEinzelElement.Checked)
+         if((Bilddaten[BD.AnsichtNummer] == 1) && chkBErzeugenEinzelElement.Checked)
          {
             this.lblErzeugenEinzelElementXWert.Text = e.X.ToString().PadLeft(5);
             this.lblErzeugenEinzelElementYWert.Text = e.Y.ToString().PadLeft(5);
-            Bilddaten[52]  = e.X;
-            Bilddaten[53]  = e.Y;
+            Bilddaten[BD.EinzelElementPosX]  = e.X;
+            Bilddaten[BD.EinzelElementPosY]  = e.Y;
             if(e.Button == MouseButtons.Left)
             {
                 BildErzeugen();
@@ -329,7 +329,7 @@ namespace ZALVELIN
 
       private void picBild_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-        if((Bilddaten[44] == 2) && !bErzeugeBild)
+        if((Bilddaten[BD.AnsichtNummer] == 2) && !bErzeugeBild)
         {
             if((e.Button == System.Windows.Forms.MouseButtons.Left)
                 && (Control.ModifierKeys == 0))
@@ -370,15 +370,15 @@ namespace ZALVELIN
                nUDtPMusterBreiteZahl.Value         = 1;
                nUDtPMusterHoeheZahl.Value          = 1;
                okMusterfeld                        = true;
-               Bilddaten[41]                       = raMusterAusschnitt.Width;
-               Bilddaten[42]                       = raMusterAusschnitt.Height;
-               Bilddaten[107]                      = raMusterAusschnitt.X;
-               Bilddaten[108]                      = raMusterAusschnitt.Y;
+               Bilddaten[BD.MusterBitsX]                       = raMusterAusschnitt.Width;
+               Bilddaten[BD.MusterBitsY]                       = raMusterAusschnitt.Height;
+               Bilddaten[BD.MusterPosX]                      = raMusterAusschnitt.X;
+               Bilddaten[BD.MusterPosY]                      = raMusterAusschnitt.Y;
 
-               lbltPMusterBreite.Text           = Bilddaten[41].ToString();
-               lbltPMusterHoehe.Text            = Bilddaten[42].ToString();
-               lbltPMusterPosX.Text             = Bilddaten[107].ToString();
-               lbltPMusterPosY.Text             = Bilddaten[108].ToString();
+               lbltPMusterBreite.Text           = Bilddaten[BD.MusterBitsX].ToString();
+               lbltPMusterHoehe.Text            = Bilddaten[BD.MusterBitsY].ToString();
+               lbltPMusterPosX.Text             = Bilddaten[BD.MusterPosX].ToString();
+               lbltPMusterPosY.Text             = Bilddaten[BD.MusterPosY].ToString();
 
 
 
@@ -400,13 +400,13 @@ namespace ZALVELIN
 
       private void picBild_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-        if((Bilddaten[44] == 2) && !bErzeugeBild)
+        if((Bilddaten[BD.AnsichtNummer] == 2) && !bErzeugeBild)
         {
             if(((int)(e.Button & System.Windows.Forms.MouseButtons.Left) > 0)
                && (Control.ModifierKeys == 0))
             {
                 // Drawing the same reversible frame a second time erases it, so the frame is taken
-                // off before it is normalised and drawn again at line 393.
+                // off before it is normalised and drawn again below.
                 ZeichneRubberBand();
                 if(!raRubberBand.IsEmpty)
                {
@@ -462,19 +462,19 @@ namespace ZALVELIN
 
       private void picBild_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
       {
-         if((Bilddaten[44] == 1) && chkBErzeugenEinzelElement.Checked)
+         if((Bilddaten[BD.AnsichtNummer] == 1) && chkBErzeugenEinzelElement.Checked)
          {
             this.lblErzeugenEinzelElementXWert.Text = e.X.ToString().PadLeft(5);
             this.lblErzeugenEinzelElementYWert.Text = e.Y.ToString().PadLeft(5);
-            // The element is drawn offset by a percentage of its size, given as index 7 or 8 times
-            // index 64 or 65 divided by 100. For example, 200 * 50 / 100 puts the cursor 100
+            // The element is drawn offset by a percentage of its size, given as ElementbreiteVon or
+            // ElementhoeheVon times ElementgriffX or ElementgriffY divided by 100. For example, 200 * 50 / 100 puts the cursor 100
             // pixels into the element.
-            Bilddaten[52]  = e.X - Bilddaten[7]*Bilddaten[64]/100;
-            Bilddaten[53]  = e.Y - Bilddaten[8]*Bilddaten[65]/100;
+            Bilddaten[BD.EinzelElementPosX]  = e.X - Bilddaten[BD.ElementbreiteVon]*Bilddaten[BD.ElementgriffX]/100;
+            Bilddaten[BD.EinzelElementPosY]  = e.Y - Bilddaten[BD.ElementhoeheVon]*Bilddaten[BD.ElementgriffY]/100;
             picBild.Invalidate();
          }
 
-         if((Bilddaten[44] == 2) && !bErzeugeBild)
+         if((Bilddaten[BD.AnsichtNummer] == 2) && !bErzeugeBild)
          {
             if((e.Button == 0) &&
                 (Control.ModifierKeys == 0) &&
@@ -548,7 +548,7 @@ namespace ZALVELIN
 
       private void picBild_MouseEnter(object sender, System.EventArgs e)
       {
-        if((Bilddaten[44] == 1) && chkBErzeugenEinzelElement.Checked && !bErzeugeBild)
+        if((Bilddaten[BD.AnsichtNummer] == 1) && chkBErzeugenEinzelElement.Checked && !bErzeugeBild)
 		{
 		   bMausEinzelBild = true;
 		}
@@ -556,7 +556,7 @@ namespace ZALVELIN
 
       private void picBild_MouseLeave(object sender, System.EventArgs e)
       {
-         if(Bilddaten[44] == 1)
+         if(Bilddaten[BD.AnsichtNummer] == 1)
          {
             bMausEinzelBild = false;
             picBild.Invalidate();
@@ -612,27 +612,27 @@ namespace ZALVELIN
         if((N == 0) || (N == 1))
         {
            this.sBPPanelElemente.Text = "Elemente: " 
-              + Bilddaten[33].ToString().PadLeft(5,'0') + " von " + Bilddaten[32].ToString().PadLeft(5,'0');
+              + Bilddaten[BD.Elementenzahl].ToString().PadLeft(5,'0') + " von " + Bilddaten[BD.SchrittzahlGesamt].ToString().PadLeft(5,'0');
         }
 
         if((N == 0) || (N == 2))
         {
            this.sBPPanelGroesse.Text   = "Bildgröße:  " 
-              + Bilddaten[0].ToString().PadLeft(4,' ') + "  x  " + Bilddaten[1].ToString().PadLeft(4,' ');
+              + Bilddaten[BD.BildBreite].ToString().PadLeft(4,' ') + "  x  " + Bilddaten[BD.BildHoehe].ToString().PadLeft(4,' ');
         }
 
         if((N == 0) || (N == 3))
         {
            // Values from 10000 KB up are shown in MB using integer division: 20480 KB shows as 20
            // MB.
-           if(Bilddaten[59] < 10000)
+           if(Bilddaten[BD.Bildspeicherbedarf] < 10000)
            {
             this.sBPPanelBytes.Text = "Bildbytes: "
-             + Bilddaten[59].ToString().PadLeft(5) + " KB";
+             + Bilddaten[BD.Bildspeicherbedarf].ToString().PadLeft(5) + " KB";
            }
            else
            {
-              int breite = Bilddaten[59]/1024;
+              int breite = Bilddaten[BD.Bildspeicherbedarf]/1024;
               this.sBPPanelBytes.Text = "Bildbytes: "
              + breite.ToString().PadLeft(5) + " MB";
            }
@@ -640,11 +640,11 @@ namespace ZALVELIN
 
         if((N == 0) || (N == 4))
         {
-        // Bilddaten[43] is zero-based; it is shown as one-based against the total in index 40.
-        int anzeige = Bilddaten[43] + 1;
+        // Bilddaten[BD.MusterNummer] is zero-based; it is shown as one-based against the total in MusterGesamtzahl.
+        int anzeige = Bilddaten[BD.MusterNummer] + 1;
            this.sBPPanelMuster.Text   = "Muster-Nr.: " 
               + anzeige.ToString().PadLeft(3) + "/"
-              + Bilddaten[40].ToString().PadLeft(3);
+              + Bilddaten[BD.MusterGesamtzahl].ToString().PadLeft(3);
         }
       }
 

@@ -42,7 +42,7 @@ public class DateienTests
         Hauptform f = new Hauptform();
         Assert.True((bool)f.Rufe("DomfensterLaden", datei));
         Assert.Equal(600m, f.Feld<NumericUpDown>("nUDRasterZahlX").Value);
-        Assert.Equal(36000, f.Bilddaten()[(int)Bi.PRasterGesamt]);
+        Assert.Equal(36000, f.Bilddaten()[BD.SchrittzahlGesamt]);
         f.Feld<CheckBox>("chkBRasterZufallPosX").Checked = true;
         Assert.Equal(600m, f.Feld<NumericUpDown>("nUDRasterZufallPosX").Value);
         Assert.Equal(600, f.Feld<TrackBar>("trBRasterZufallPosX").Value);
