@@ -150,7 +150,7 @@ namespace ZALVELIN
 			((System.ComponentModel.ISupportInitialize)(this.sBPPanelZeit)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.nUDGlashoeheVon)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.nUDGlasbreiteVon)).EndInit();
-			this.grpBFarbbereichn.ResumeLayout(false);
+			this.grpBFarbbereich.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.trBFGGruenBis)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.trBFGBlauBis)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.trBFGBlauVon)).EndInit();

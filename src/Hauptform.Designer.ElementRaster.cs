@@ -329,7 +329,7 @@ namespace ZALVELIN {
             0,
             0,
             0});
-            this.nUDRasterDXVon.ValueChanged += new System.EventHandler(this.nUDRasterDXVon_ValueChanged_1);
+            this.nUDRasterDXVon.ValueChanged += new System.EventHandler(this.nUDRasterDXVon_ValueChanged);
             // 
             // lblRasterDYVon
             // 

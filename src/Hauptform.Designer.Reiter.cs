@@ -134,7 +134,7 @@ namespace ZALVELIN
             // 
             this.tabPageFarbbereich.BackColor = System.Drawing.Color.LightGray;
             this.tabPageFarbbereich.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.tabPageFarbbereich.Controls.Add(this.grpBFarbbereichn);
+            this.tabPageFarbbereich.Controls.Add(this.grpBFarbbereich);
             this.tabPageFarbbereich.Location = new System.Drawing.Point(4, 46);
             this.tabPageFarbbereich.Name = "tabPageFarbbereich";
             this.tabPageFarbbereich.Size = new System.Drawing.Size(437, 239);

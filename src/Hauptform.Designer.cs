@@ -13,7 +13,7 @@ namespace ZALVELIN
 	{
         /// <summary>
         /// Continues in InitializeComponentPart2–6; the two local "=" buttons live only in
-        /// grpBFarbbereichn.Controls.
+        /// grpBFarbbereich.Controls.
         /// </summary>
         private void InitializeComponent()
         {
@@ -82,7 +82,7 @@ namespace ZALVELIN
             this.lblGlasbreiteVon = new Label();
             this.nUDGlashoeheVon = new NumericUpDown();
             this.nUDGlasbreiteVon = new NumericUpDown();
-            this.grpBFarbbereichn = new GroupBox();
+            this.grpBFarbbereich = new GroupBox();
             this.lblFGFarbeBis = new Label();
             this.lblFGFarbeVon = new Label();
             this.btnFGGruenBisWieGruenVon = new Button();
@@ -434,7 +434,7 @@ namespace ZALVELIN
             ((ISupportInitialize)(this.sBPPanelZeit)).BeginInit();
             ((ISupportInitialize)(this.nUDGlashoeheVon)).BeginInit();
             ((ISupportInitialize)(this.nUDGlasbreiteVon)).BeginInit();
-            this.grpBFarbbereichn.SuspendLayout();
+            this.grpBFarbbereich.SuspendLayout();
             ((ISupportInitialize)(this.trBFGGruenBis)).BeginInit();
             ((ISupportInitialize)(this.trBFGBlauBis)).BeginInit();
             ((ISupportInitialize)(this.trBFGBlauVon)).BeginInit();
@@ -1028,42 +1028,42 @@ namespace ZALVELIN
             this.nUDGlasbreiteVon.Value = new decimal(new int[] { 5, 0, 0, 0 });
             this.nUDGlasbreiteVon.ValueChanged += new EventHandler(this.nUDGlasbreiteVon_ValueChanged);
             //
-            // grpBFarbbereichn
+            // grpBFarbbereich
             //
-            this.grpBFarbbereichn.Controls.Add(this.lblFGFarbeBis);
-            this.grpBFarbbereichn.Controls.Add(this.lblFGFarbeVon);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGGruenBisWieGruenVon);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGBlauBisWieBlauVon);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGRotBisWieRotVon);
-            this.grpBFarbbereichn.Controls.Add(btnFGBlauBisWieGruenBis);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGAlleWieRotBis);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGBlauVonWieGruenVon);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGGruenVonWieRotVon);
-            this.grpBFarbbereichn.Controls.Add(btnFGGruenBisWieRotBis);
-            this.grpBFarbbereichn.Controls.Add(this.btnFGAlleWieRotVon);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGGruenBis);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGBlauBis);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGBlauVon);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGGruenVon);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGRotBis);
-            this.grpBFarbbereichn.Controls.Add(this.trBFGRotVon);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGBlauBis);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGGruenBis);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGRotBis);
-            this.grpBFarbbereichn.Controls.Add(this.lblFGrBlau);
-            this.grpBFarbbereichn.Controls.Add(this.lblFGrGruen);
-            this.grpBFarbbereichn.Controls.Add(this.lblFGrRot);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGBlauVon);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGGruenVon);
-            this.grpBFarbbereichn.Controls.Add(this.nUDFGRotVon);
-            this.grpBFarbbereichn.FlatStyle = FlatStyle.System;
-            this.grpBFarbbereichn.Font = new Font("Microsoft Sans Serif", 7.8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.grpBFarbbereichn.Location = new Point(0, 3);
-            this.grpBFarbbereichn.Name = "grpBFarbbereichn";
-            this.grpBFarbbereichn.Size = new Size(437, 229);
-            this.grpBFarbbereichn.TabIndex = 4;
-            this.grpBFarbbereichn.TabStop = false;
-            this.tTHauptForm.SetToolTip(this.grpBFarbbereichn, "Festlegung der Farben, die überschrieben werden sollen");
+            this.grpBFarbbereich.Controls.Add(this.lblFGFarbeBis);
+            this.grpBFarbbereich.Controls.Add(this.lblFGFarbeVon);
+            this.grpBFarbbereich.Controls.Add(this.btnFGGruenBisWieGruenVon);
+            this.grpBFarbbereich.Controls.Add(this.btnFGBlauBisWieBlauVon);
+            this.grpBFarbbereich.Controls.Add(this.btnFGRotBisWieRotVon);
+            this.grpBFarbbereich.Controls.Add(btnFGBlauBisWieGruenBis);
+            this.grpBFarbbereich.Controls.Add(this.btnFGAlleWieRotBis);
+            this.grpBFarbbereich.Controls.Add(this.btnFGBlauVonWieGruenVon);
+            this.grpBFarbbereich.Controls.Add(this.btnFGGruenVonWieRotVon);
+            this.grpBFarbbereich.Controls.Add(btnFGGruenBisWieRotBis);
+            this.grpBFarbbereich.Controls.Add(this.btnFGAlleWieRotVon);
+            this.grpBFarbbereich.Controls.Add(this.trBFGGruenBis);
+            this.grpBFarbbereich.Controls.Add(this.trBFGBlauBis);
+            this.grpBFarbbereich.Controls.Add(this.trBFGBlauVon);
+            this.grpBFarbbereich.Controls.Add(this.trBFGGruenVon);
+            this.grpBFarbbereich.Controls.Add(this.trBFGRotBis);
+            this.grpBFarbbereich.Controls.Add(this.trBFGRotVon);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGBlauBis);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGGruenBis);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGRotBis);
+            this.grpBFarbbereich.Controls.Add(this.lblFGrBlau);
+            this.grpBFarbbereich.Controls.Add(this.lblFGrGruen);
+            this.grpBFarbbereich.Controls.Add(this.lblFGrRot);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGBlauVon);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGGruenVon);
+            this.grpBFarbbereich.Controls.Add(this.nUDFGRotVon);
+            this.grpBFarbbereich.FlatStyle = FlatStyle.System;
+            this.grpBFarbbereich.Font = new Font("Microsoft Sans Serif", 7.8F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.grpBFarbbereich.Location = new Point(0, 3);
+            this.grpBFarbbereich.Name = "grpBFarbbereich";
+            this.grpBFarbbereich.Size = new Size(437, 229);
+            this.grpBFarbbereich.TabIndex = 4;
+            this.grpBFarbbereich.TabStop = false;
+            this.tTHauptForm.SetToolTip(this.grpBFarbbereich, "Festlegung der Farben, die überschrieben werden sollen");
             //
             // lblFGFarbeBis
             //

@@ -134,7 +134,7 @@ namespace ZALVELIN
 		private Label lblGlasbreiteVon;
 		private NumericUpDown nUDGlashoeheVon;
 		private NumericUpDown nUDGlasbreiteVon;
-		private GroupBox grpBFarbbereichn;
+		private GroupBox grpBFarbbereich;
 		private Label lblFGFarbeBis;
 		private Label lblFGFarbeVon;
 		private Button btnFGGruenBisWieGruenVon;

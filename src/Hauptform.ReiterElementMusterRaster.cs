@@ -445,7 +445,7 @@ namespace ZALVELIN
 		{
 			Bilddaten[BD.SchrittzahlY] = (int) nUDRasterZahlY.Value;
 		}
-		private void nUDRasterDXVon_ValueChanged_1(object sender, System.EventArgs e)
+		private void nUDRasterDXVon_ValueChanged(object sender, System.EventArgs e)
 		{
 			if (!bEreignisOK) return;
 			trBRasterDXVon.Value = (int)nUDRasterDXVon.Value % 100;

@@ -596,12 +596,12 @@ namespace ZALVELIN
 
         private void trBErzeugenElementGriffX_ValueChanged(object sender, EventArgs e)
         {
-            nUDErzeugenElementGriffX.Value = (decimal)trBErzeugenElementGriffX.Value;
+            nUDErzeugenElementGriffX.Value = trBErzeugenElementGriffX.Value;
         }
 
         private void trBErzeugenElementGriffY_ValueChanged(object sender, EventArgs e)
         {
-            nUDErzeugenElementGriffY.Value = (decimal)trBErzeugenElementGriffY.Value;
+            nUDErzeugenElementGriffY.Value = trBErzeugenElementGriffY.Value;
         }
         private void rBtnElementgriffMitte_CheckedChanged(object sender, EventArgs e)
         {

@@ -599,9 +599,8 @@ namespace ZALVELIN
       private int Speicherbedarf(int x, int y)
       {
          // The size is in kilobytes at three bytes per pixel, so 1000 x 1000 gives 2929 KB. x*y*3
-         // is computed in int before it is widened to long, so very large sizes overflow.
-         long speicherplatz = x*y*3/1024;
-         return((int)(speicherplatz));
+         // is computed in int, so very large sizes overflow.
+         return(x*y*3/1024);
       }
 
       /// <summary>
