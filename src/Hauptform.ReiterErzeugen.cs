@@ -235,8 +235,8 @@ namespace ZALVELIN
 
         private void chkBErzeugenSichtbar_CheckedChanged(object sender, EventArgs e)
         {
-            // okErzeugenSichtbar and the lead-border choice also mark the colour table as changed, unlike
-            // most other options.
+            // okErzeugenSichtbar and the lead-border choice also mark the colour table as changed,
+            // unlike most other options.
             if (chkBErzeugenSichtbar.Checked)
                 Bilddaten[BD.okErzeugenSichtbar] = 1;
             else
@@ -256,12 +256,12 @@ namespace ZALVELIN
             if (chkBErzeugenEinzelElement.Checked)
             {
                 this.Cursor = Cursors.WaitCursor;
-                // The mask bitmap takes the element size from ElementbreiteVon and ElementhoeheVon; the previous bitmap
-                // in bmpElement is replaced without being disposed here.
+                // The mask bitmap takes the element size from ElementbreiteVon and ElementhoeheVon;
+                // the previous bitmap in bmpElement is replaced without being disposed here.
                 bmpElement = new Bitmap(Bilddaten[BD.ElementbreiteVon], Bilddaten[BD.ElementhoeheVon]);
                 Graphics GrafikMaske = Graphics.FromImage(bmpElement);
-                // okMusterVerwenden is 1 when the pattern option is chosen and 0 for the empty field, so the
-                // mask is either drawn from imgMuster or cleared to a half-transparent grey.
+                // okMusterVerwenden is 1 when the pattern option is chosen and 0 for the empty field,
+                // so the mask is either drawn from imgMuster or cleared to a half-transparent grey.
                 if (Bilddaten[BD.okMusterVerwenden] != 0)
                 {
                     GrafikMaske.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -315,8 +315,8 @@ namespace ZALVELIN
         private void InitTabControlMischer()
         {
             // MischanteilElement is computed from the old MischanteilZufallsfarbe before that is
-            // refreshed from the track bar. Callers set it first, so both reads see the same value; reordering these
-            // two lines would make the element share lag one change behind.
+            // refreshed from the track bar. Callers set it first, so both reads see the same value;
+            // reordering these two lines would make the element share lag one change behind.
             Bilddaten[BD.MischanteilElement] = (100 - Bilddaten[BD.MischanteilZufallsfarbe]);
             Bilddaten[BD.MischanteilZufallsfarbe] = trBMischerMischgradEZ.Value;
             lblMischerElementanteil.Text = Bilddaten[BD.MischanteilElement].ToString().PadLeft(3) + "%";
@@ -326,8 +326,8 @@ namespace ZALVELIN
             Mischanteil[(int)MA.MischanteilElementfarbe] = (float)Bilddaten[BD.MischanteilElement] / 100;
             Mischanteil[(int)MA.MischanteilZufallsfarbe] = (float)Bilddaten[BD.MischanteilZufallsfarbe] / 100;
 
-            // Background and element-colour shares complement each other the same way: MischanteilMischerEZ
-            // = 25 gives 75% background.
+            // Background and element-colour shares complement each other the same way:
+            // MischanteilMischerEZ = 25 gives 75% background.
             Bilddaten[BD.MischanteilHintergrund] = (100 - Bilddaten[BD.MischanteilMischerEZ]);
             lblMischerHintergrundanteil.Text = Bilddaten[BD.MischanteilHintergrund].ToString().PadLeft(3) + "%";
             lblMischerElementFarbanteil.Text = Bilddaten[BD.MischanteilMischerEZ].ToString().PadLeft(3) + "%";
@@ -427,8 +427,8 @@ namespace ZALVELIN
 
         private void InitTabControlDrehen()
         {
-            // Enforces from <= to for the angle range, then caps the step (DrehenWinkelDelta) at the range
-            // width. With from 30 and to 90 a step of 100 becomes 60.
+            // Enforces from <= to for the angle range, then caps the step (DrehenWinkelDelta) at the
+            // range width. With from 30 and to 90 a step of 100 becomes 60.
             if (Bilddaten[BD.DrehenWinkelBis] < Bilddaten[BD.DrehenWinkelVon])
                 Bilddaten[BD.DrehenWinkelBis] = Bilddaten[BD.DrehenWinkelVon];
             if (Bilddaten[BD.DrehenWinkelVon] > Bilddaten[BD.DrehenWinkelBis])
@@ -580,8 +580,9 @@ namespace ZALVELIN
         {
             Bilddaten[BD.ElementgriffXnUD] = (int)nUDErzeugenElementGriffX.Value;
             trBErzeugenElementGriffX.Value = (int)nUDErzeugenElementGriffX.Value;
-            // In free anchor mode (ElementgriffModus = 5) the anchor position in ElementgriffX/Y follows
-            // the X/Y values immediately; in the fixed modes they are only stored in ElementgriffX/YnUD.
+            // In free anchor mode (ElementgriffModus = 5) the anchor position in ElementgriffX/Y
+            // follows the X/Y values immediately; in the fixed modes they are only stored in
+            // ElementgriffX/YnUD.
             if (Bilddaten[BD.ElementgriffModus] == 5) // rBtnElementgriffXY
                 Bilddaten[BD.ElementgriffX] = Bilddaten[BD.ElementgriffXnUD];
         }

@@ -277,9 +277,9 @@ namespace ZALVELIN
              {
                 e.Graphics.DrawImage(bmpAnzeige, 0, 0);
 
-                // Bilddaten[BD.AnsichtNummer] holds the current view: 1 is the image and 2 is the pattern, as
-                // set by AnsichtWechseln. The floating element is drawn only on the image view
-                // while the mouse is over the box.
+                // Bilddaten[BD.AnsichtNummer] holds the current view: 1 is the image and 2 is the
+                // pattern, as set by AnsichtWechseln. The floating element is drawn only on the
+                // image view while the mouse is over the box.
                 if((Bilddaten[BD.AnsichtNummer] == 1) && bMausEinzelBild && (bmpElement != null))
                 {
                     e.Graphics.DrawImage(bmpElement, Bilddaten[BD.EinzelElementPosX], Bilddaten[BD.EinzelElementPosY]);
@@ -467,8 +467,8 @@ namespace ZALVELIN
             this.lblErzeugenEinzelElementXWert.Text = e.X.ToString().PadLeft(5);
             this.lblErzeugenEinzelElementYWert.Text = e.Y.ToString().PadLeft(5);
             // The element is drawn offset by a percentage of its size, given as ElementbreiteVon or
-            // ElementhoeheVon times ElementgriffX or ElementgriffY divided by 100. For example, 200 * 50 / 100 puts the cursor 100
-            // pixels into the element.
+            // ElementhoeheVon times ElementgriffX or ElementgriffY divided by 100. For example,
+            // 200 * 50 / 100 puts the cursor 100 pixels into the element.
             Bilddaten[BD.EinzelElementPosX]  = e.X - Bilddaten[BD.ElementbreiteVon]*Bilddaten[BD.ElementgriffX]/100;
             Bilddaten[BD.EinzelElementPosY]  = e.Y - Bilddaten[BD.ElementhoeheVon]*Bilddaten[BD.ElementgriffY]/100;
             picBild.Invalidate();
@@ -639,7 +639,8 @@ namespace ZALVELIN
 
         if((N == 0) || (N == 4))
         {
-        // Bilddaten[BD.MusterNummer] is zero-based; it is shown as one-based against the total in MusterGesamtzahl.
+        // Bilddaten[BD.MusterNummer] is zero-based; it is shown as one-based against the total
+        // in MusterGesamtzahl.
         int anzeige = Bilddaten[BD.MusterNummer] + 1;
            this.sBPPanelMuster.Text   = "Muster-Nr.: " 
               + anzeige.ToString().PadLeft(3) + "/"
